@@ -1,0 +1,113 @@
+using System;
+using System.Text;
+using System.Security.Cryptography;
+
+namespace NorlaLia
+{
+	/// <summary>
+	/// Summary description for Cryptographer.
+	/// </summary>
+	public class SSTCryptographer
+	{
+        private static string _key;
+
+
+        public SSTCryptographer()
+		{
+		}
+        public static string Key
+        {
+            set
+            {
+                _key = value;
+            }
+        }
+        public static string Encrypt(string strToEncrypt)
+        {
+            try
+            {
+                return Encrypt(strToEncrypt, _key);
+            }
+            catch (Exception e)
+            {
+                return "Wrong Input. " + e.Message;
+            }
+
+        }
+        public static string Decrypt(string strEncrypted)
+        {
+            try
+            {
+                return Decrypt(strEncrypted, _key);
+            }
+            catch (Exception e)
+            {
+                return "Wrong Input. " + e.Message;
+            }
+
+        }
+		/// <summary>
+		/// Encrypt a string using dual encryption method. Return a encrypted cipher Text
+		/// </summary>
+		/// <param name="strToEncrypt">String to be encrypted</param>
+		/// <param name="strKey">Encryptionkey</param>
+		/// <returns>Encrypted cipher Text</returns>
+        public static string Encrypt(string strToEncrypt, string strKey)
+		{
+			try
+			{
+				TripleDESCryptoServiceProvider cryptoProvider = new TripleDESCryptoServiceProvider();
+				MD5CryptoServiceProvider hashProvider=new MD5CryptoServiceProvider();
+				byte[] byteHash, byteBuff;
+				string strTempKey = strKey;
+				
+				byteHash = hashProvider.ComputeHash(ASCIIEncoding.ASCII.GetBytes(strTempKey));
+				hashProvider = null;
+				cryptoProvider.Key = byteHash;
+				cryptoProvider.Mode = CipherMode.ECB; //CBC, CFB
+				byteBuff=ASCIIEncoding.ASCII.GetBytes(strToEncrypt);				
+
+				return Convert.ToBase64String(cryptoProvider.CreateEncryptor().TransformFinalBlock(byteBuff, 0, byteBuff.Length));
+			}
+			catch(Exception ex)
+			{
+				return "Wrong Input. " + ex.Message;
+			}
+		}
+
+		/// <summary>
+		/// Decrypt a crypted string using dual encryption method. Return a DeCrypted clear string
+		/// </summary>
+		/// <param name="strEncrypted">String to be DeCrypted</param>
+		/// <param name="strKey">DeCryptionkey</param>
+		/// <returns>DeCrypted clear string</returns>
+		/// Note :-
+		///1. Even though this function decrypts the DES it will not give the corret original text if the 
+		///text is encrypted using the RIJNDAEL (AES) or the RC2 method , and vice versa. 
+        public static string Decrypt(string strEncrypted, string strKey)
+		{
+			try
+			{
+				TripleDESCryptoServiceProvider cryptoProvider = new TripleDESCryptoServiceProvider();
+				MD5CryptoServiceProvider hashProvider=new MD5CryptoServiceProvider();
+				byte[] byteHash, byteBuff;
+				string strTempKey = strKey;
+				
+				byteHash = hashProvider.ComputeHash(ASCIIEncoding.ASCII.GetBytes(strTempKey));
+				hashProvider = null;
+				cryptoProvider.Key = byteHash;
+				cryptoProvider.Mode = CipherMode.ECB;
+				byteBuff = Convert.FromBase64String(strEncrypted);
+
+				string strDecrypted = ASCIIEncoding.ASCII.GetString(cryptoProvider.CreateDecryptor().TransformFinalBlock(byteBuff, 0, byteBuff.Length));
+				cryptoProvider=null;
+				return strDecrypted;
+			}
+			catch(Exception ex)
+			{
+				return "Wrong Input. " + ex.Message;
+			}
+
+		}
+	}
+}
