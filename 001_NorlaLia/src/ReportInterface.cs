@@ -17,8 +17,7 @@ namespace NorlaLia
         #region Variables
 
         /// <summary>
-        /// Marks both "no group yet" and "no previous transaction". No level value or transaction
-        /// id may equal it.
+        /// Marks "no group yet". No level value may equal it.
         /// </summary>
         const int NOTHING = -100000;
 
@@ -28,10 +27,10 @@ namespace NorlaLia
         public LevelTypes[] levels;
 
         /// <summary>
-        /// Split rows of one transaction share its id and arrive next to each other. Every amount
-        /// is added, but the count rises only once per transaction.
+        /// Every split row's amount is added, but an item counts each transaction once. Split rows
+        /// of one transaction need not be adjacent: a deeper category level sorts them apart.
         /// </summary>
-        private int lastid = -1;
+        private HashSet<Tuple<ReportItem, int>> counted = new HashSet<Tuple<ReportItem, int>>();
 
         #endregion
 
@@ -69,40 +68,37 @@ namespace NorlaLia
         #region Methods
 
         /// <summary>
-        /// Types 2 and 4 count as income, and 1 and 3 as expense. Any other type changes no total
-        /// but still updates lastid.
+        /// Types 2 and 4 count as income, and 1 and 3 as expense. Any other type changes no total.
         /// </summary>
         public void AddTransaction(personalDataSet.TransactionFilterRow row, ReportItem item)
         {
             if (row.type == 2) // income
             {
-                if (lastid != row.transactionid)
+                if (counted.Add(Tuple.Create(item, row.transactionid)))
                     item.IncomeCount++;
                 item.Income += row.amount;
             }
             else
                 if (row.type == 1)  // expense
                 {
-                    if (lastid != row.transactionid)
+                    if (counted.Add(Tuple.Create(item, row.transactionid)))
                         item.ExpenseCount++;
                     item.Expense += row.amount;
                 }
             else
                 if (row.type == 3)  // purchase
                 {
-                    if (lastid != row.transactionid)
+                    if (counted.Add(Tuple.Create(item, row.transactionid)))
                         item.ExpenseCount++;
                     item.Expense += row.amount;
                 }
             else
                 if (row.type == 4) // return
                 {
-                    if (lastid != row.transactionid)
+                    if (counted.Add(Tuple.Create(item, row.transactionid)))
                         item.IncomeCount++;
                     item.Income += row.amount;
                 }
-
-            lastid = row.transactionid;
         }
 
         public void FillUp(
@@ -256,7 +252,7 @@ namespace NorlaLia
         {
             _transactiontable = GetTransaction();
 
-            lastid = -1;
+            counted.Clear();
 
             personalDataSet.TransactionFilterDataTable table = (personalDataSet.TransactionFilterDataTable)_transactiontable;
 
@@ -268,8 +264,6 @@ namespace NorlaLia
             int previndex = NOTHING;
 
             ReportItem c_item = new ReportItem();
-
-            lastid = NOTHING;
 
             for (int i = 0; i < table.Rows.Count; i++)
             {
@@ -317,10 +311,6 @@ namespace NorlaLia
 
             int prev = NOTHING;
             int previndex = NOTHING;
-
-            // Stops a transaction id from an earlier call from hiding the first count in this
-            // range.
-            lastid = NOTHING;
 
             if (parent.Level == levels.Length - 1)
                 return null;

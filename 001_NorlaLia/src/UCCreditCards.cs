@@ -105,16 +105,16 @@ namespace NorlaLia
                 dtpValidFrom.Value = account.openingdate.Date;
                 dtpValidUntil.Value = account.closingdate.Date;
                 // Balances are stored negative (see AddCreditCard) and shown as a positive figure.
-                // The sign is flipped on the row itself, so later reads of account.balance see the
-                // positive value.
-                if (account.balance < 0)
+                // Only the shown figure is flipped, so the row saved by UpdateCreditCard keeps its sign.
+                decimal owed = account.balance;
+                if (owed < 0)
                 {
-                    account.balance = -account.balance;
+                    owed = -owed;
                 }
                 // The amount owed is shown read-only, in parentheses and in the user's currency
                 // format. UpdateCreditCard never reads this box back; only AddCreditCard parses
                 // it.
-                tbAvailLimit.Text = "(" + account.balance.ToString("C",observer.numberFormat) + ")";
+                tbAvailLimit.Text = "(" + owed.ToString("C",observer.numberFormat) + ")";
                 tbAvailLimit.ReadOnly = true;
                 tbAvailLimit.ForeColor = Color.Red;
 
@@ -344,7 +344,7 @@ namespace NorlaLia
                 taAccounts.Update(account);
                 if (creditdetails != null)
                 {
-                    creditdetails.creditlimit = Decimal.Parse(this.tbCreditLimit.Text);
+                    creditdetails.creditlimit = Decimal.Parse(this.tbCreditLimit.Text, System.Globalization.NumberStyles.Currency, observer.numberFormat);
                     creditdetails.statementdate = this.dtpStatement.Value.Date;
                     creditdetails.paymentduedate = this.dtpPaymentDue.Value.Date;
                     taCreditCard.Update(creditdetails);

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.IO;
 using NorlaLia.personalDataSetTableAdapters;
 using NorlaLia;
-using DivineIT.Components;
 using System.Timers;
 using Microsoft.SqlServer.Server;
 using NorlaLia.Properties;

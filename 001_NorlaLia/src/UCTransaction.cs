@@ -6,7 +6,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorlaLia.Collection;
-using AptosDic;
 using NorlaLia.HelperClasses;
 namespace NorlaLia
 {
@@ -177,6 +176,8 @@ namespace NorlaLia
             // LoadSplitItems read the field rather than the argument.
             trans_id = transaction_id;
             LoadTransaction(transaction_id);
+            // A template shows its reminder's next date, which is usually in the future.
+            FutureDateEnabled = isTemplate;
             // Called last so the Edit title replaces the titles set while loading.
             WriteTitle();
         }
@@ -916,7 +917,7 @@ namespace NorlaLia
             // Called by hand so pnl_recur matches the box's initial unchecked state.
             cb_recur_CheckedChanged(chkBoxRecurring, null);
 
-            this.dateTimePicker1.Text = DateTime.Now.ToString();
+            this.dateTimePicker1.Value = DateTime.Now;
             this.cbRemainNumbered.SelectedIndex = 0;
 
             LoadAssetAccounts();
@@ -1957,9 +1958,9 @@ namespace NorlaLia
             decimal amount = 0;
             // This reverses what InsertInDatabase applied. Deleting a withdrawal of 50 passes +50
             // to its from account and -50 to its to account; deleting a deposit of 50 passes -50
-            // and +50. Any other type yields 0, so balances stay as they are while the row is
-            // still flagged.
-            switch (tr.type)
+            // and +50. A template never moved balances, so it yields 0 like any other type: balances
+            // stay as they are while the row is still flagged.
+            switch (tr.istemplate ? 0 : tr.type)
             {
                 case DEPOSIT:
                 case TRANSFER_SECOND:

@@ -814,7 +814,7 @@ namespace NorlaLia
             Init();
             HideAll();
             type = ReportType.Group;
-            ShowGroup();
+            UpdateReport();
         }
 
         /// <summary>
@@ -989,7 +989,7 @@ namespace NorlaLia
                     {
                         personalDataSet.categoriesDataTable dtCategory = ctaTableAdapter.GetAllCategories(userid);
                         for (int i = 0; i < dtCategory.Rows.Count; i++)
-                            if (dtCategory[i].categoryid != filterid || dtCategory[i].parentid != filterid)
+                            if (dtCategory[i].categoryid != filterid && dtCategory[i].parentid != filterid)
                                 htCategory.Add(dtCategory[i].categoryid, true);
                         break;
                     }
@@ -1008,7 +1008,7 @@ namespace NorlaLia
                         personalDataSet.accountsDataTable dtAccount = actaTableAdapter.GetContactAccounts(userid);
                         for (int i = 0; i < dtAccount.Rows.Count; i++)
                             if (dtAccount[i].accountid != filterid)
-                                htAccount.Add(dtAccount[i].accountid, true);
+                                htPayee.Add(dtAccount[i].accountid, true);
                         break;
                     }
             }
@@ -1021,6 +1021,8 @@ namespace NorlaLia
         private void ShowGroup()
         {
             pnlTop.Visible = true;
+            // The chart buttons draw from this report, so they show with it.
+            button1.Visible = button2.Visible = btnPie.Visible = true;
             reports = new ReportInterface(levels, userid, start, end, htAccount, htCategory, htPayee);
             tgm1 = new TransactionGroupModel(reports);
             tvReport.Model = tgm1;
@@ -1423,7 +1425,7 @@ namespace NorlaLia
             }
             else
             {
-                if (e.Column.Tag != 0)
+                if (e.Column.Tag != null)
                 {
                     tm.CurrentSorting = (TransactionModel.Sorting) e.Column.Tag;
 

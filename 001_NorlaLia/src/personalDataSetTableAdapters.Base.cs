@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using Mono.Data.Sqlite;
@@ -17,6 +18,12 @@ namespace NorlaLia.personalDataSetTableAdapters
         private SqliteConnection _connection;
 
         private bool _clearBeforeFill = true;
+
+        /// <summary>The Access functions the report SQL calls must be known before the first connection opens.</summary>
+        static TableAdapterBase()
+        {
+            global::AccessFunctions.AccessSqlFunctions.Register();
+        }
 
         internal SqliteConnection Connection
         {
@@ -143,6 +150,56 @@ namespace NorlaLia.personalDataSetTableAdapters
                     this.Connection.Close();
                 }
             }
+        }
+
+        /// <summary>
+        /// Writes rows back to the table: INSERT for an added row, UPDATE of the changed columns for a
+        /// modified one, DELETE for a deleted one, keyed on the original key value; then accepts them.
+        /// </summary>
+        protected int UpdateRows(string table, string key, params DataRow[] rows)
+        {
+            DataTable schema = new DataTable();
+            Fill(schema, "PRAGMA table_info(" + table + ")");
+            int count = 0;
+            foreach (DataRow row in rows)
+            {
+                List<string> names = new List<string>();
+                List<object> values = new List<object>();
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    count += Execute("DELETE FROM " + table + " WHERE " + key + " = ?", row[key, DataRowVersion.Original]);
+                }
+                else if (row.RowState != DataRowState.Unchanged && row.RowState != DataRowState.Detached)
+                {
+                    foreach (DataRow column in schema.Rows)
+                    {
+                        string name = (string)column["name"];
+                        if (!row.Table.Columns.Contains(name))
+                        {
+                            continue;
+                        }
+                        bool write = row.RowState == DataRowState.Added
+                            ? !row.IsNull(name) && !row.Table.Columns[name].AutoIncrement
+                            : !Equals(row[name, DataRowVersion.Original], row[name, DataRowVersion.Current]);
+                        if (write)
+                        {
+                            names.Add(name);
+                            values.Add(row[name]);
+                        }
+                    }
+                    if (row.RowState == DataRowState.Added)
+                    {
+                        count += Execute("INSERT INTO " + table + " (" + string.Join(", ", names.ToArray()) + ") VALUES (" + string.Join(", ", names.ConvertAll(n => "?").ToArray()) + ")", values.ToArray());
+                    }
+                    else if (names.Count > 0)
+                    {
+                        values.Add(row[key, DataRowVersion.Original]);
+                        count += Execute("UPDATE " + table + " SET " + string.Join(" = ?, ", names.ToArray()) + " = ? WHERE " + key + " = ?", values.ToArray());
+                    }
+                }
+                row.AcceptChanges();
+            }
+            return count;
         }
 
         protected static int? ToInt(object value)

@@ -1,0 +1,324 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Reflection;
+using System.Windows.Forms;
+using NorlaLia.HelperClasses;
+using NorlaLia.personalDataSetTableAdapters;
+using Xunit;
+
+namespace NorlaLia.Tests
+{
+	/// <summary>The account screens: wizard, credit cards, edit, rename, close, delete, ledger, banks and branches, net worth.</summary>
+	public class AccountsTests
+	{
+		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+		int userid;
+		Observer observer;
+		accountsTableAdapter accounts = new accountsTableAdapter();
+
+		public AccountsTests()
+		{
+			TestDb.Fresh();
+			userid = TestDb.NewUser();
+			observer = Observer.GetInstance();
+			observer.UserID = userid;
+			observer.usersettings = null;
+			NumberFormatInfo nfi = (NumberFormatInfo)CultureInfo.InvariantCulture.NumberFormat.Clone();
+			nfi.CurrencySymbol = "$";
+			nfi.CurrencyNegativePattern = 0;
+			observer.numberFormat = nfi;
+			// The shown screen is pnlCenter.Controls[0].
+			observer.pnlCenter = new Panel();
+		}
+
+		static T Get<T>(object o, string name)
+		{
+			Type t = o.GetType();
+			while (t.GetField(name, Private) == null)
+				t = t.BaseType;
+			return (T)t.GetField(name, Private).GetValue(o);
+		}
+
+		static object Call(object o, string name)
+		{
+			return o.GetType().GetMethod(name, Private).Invoke(o, new object[] { null, EventArgs.Empty });
+		}
+
+		Control Shown
+		{
+			get { return observer.pnlCenter.Controls[0]; }
+		}
+
+		/// <summary>Runs the action; every modal dialog it opens is handled by answer (default: closed with Yes). Returns the dialogs' captions.</summary>
+		static List<string> WithDialogs(Action action, Action<Form> answer = null)
+		{
+			List<string> seen = new List<string>();
+			List<Form> handled = new List<Form>();
+			Timer timer = new Timer();
+			timer.Interval = 50;
+			timer.Tick += delegate
+			{
+				foreach (Form f in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+				{
+					if (!f.Modal || handled.Contains(f))
+						continue;
+					handled.Add(f);
+					seen.Add(f.Text);
+					if (answer != null)
+						answer(f);
+					else
+						f.DialogResult = DialogResult.Yes;
+				}
+			};
+			timer.Start();
+			try
+			{
+				action();
+			}
+			finally
+			{
+				timer.Dispose();
+			}
+			return seen;
+		}
+
+		personalDataSet.accountsRow Account(string name)
+		{
+			personalDataSet.accountsDataTable dt = accounts.GetAllAccountsZ(userid);
+			for (int i = 0; i < dt.Rows.Count; i++)
+				if (dt[i].accountname == name)
+					return dt[i];
+			return null;
+		}
+
+		/// <summary>The account names UCAccountView's tree shows (AccountsInterface, level 1).</summary>
+		List<string> AccountList()
+		{
+			List<string> names = new List<string>();
+			AccountsInterface ai = new AccountsInterface(userid);
+			foreach (AccountItem root in ai.GetRoots())
+				foreach (AccountItem item in ai.GetChildren(root))
+					names.Add(item.Name);
+			return names;
+		}
+
+		static void Select(ListBox list, string text)
+		{
+			list.SelectedIndex = list.Items.IndexOf(text);
+		}
+
+		[Fact]
+		public void WizardCreatesTheBankAccountWithTheChosenBankAndBranch()
+		{
+			UCAccountCatSelect cat = new UCAccountCatSelect();
+			Select(Get<ListBox>(cat, "lbCategory"), "Bank Accounts");
+			cat.Next();
+			UCBankSelect bank = (UCBankSelect)Shown;
+			Select(Get<ListBox>(bank, "lbBanks"), "Dutch-Bangla Bank");
+			bank.Next();
+			UCBranchSelect branch = (UCBranchSelect)Shown;
+			Select(Get<ListBox>(branch, "lbBranch"), "Gulshan Branch");
+			Call(branch, "btnNext_Click");
+			UCAccountCreate create = (UCAccountCreate)Shown;
+			Get<TextBox>(create, "tbAccountName").Text = "Salary";
+			Get<TextBox>(create, "tbAccountNumber").Text = "12-345";
+			Get<TextBox>(create, "tbBalance").Text = "150.00";
+			Assert.True(create.CreateAccount());
+
+			Assert.IsType<UCAccountView>(Shown);
+			personalDataSet.accountsRow row = Account("Salary");
+			personalDataSet.banksRow chosenBank = new banksTableAdapter().GetDataByUserID(userid)[Get<ListBox>(bank, "lbBanks").SelectedIndex];
+			Assert.Equal("Dutch-Bangla Bank", chosenBank.bankname);
+			Assert.Equal(chosenBank.bankid, row.bankid);
+			personalDataSet.branchesDataTable branches = new branchesTableAdapter().GetDataByBranchID(row.branchid);
+			Assert.Equal("Gulshan Branch", branches[0].branchname);
+			Assert.Equal(chosenBank.bankid, branches[0].bankid);
+			Assert.Equal(150m, row.balance);
+			Assert.Equal("12-345", row.accountno);
+			Assert.Contains("Salary", AccountList());
+		}
+
+		[Fact]
+		public void WizardNewBranchIsAddedToTheBankAndChosen()
+		{
+			NewAccount na = new NewAccount();
+			na.BankID = new banksTableAdapter().GetDataByUserID(userid)[0].bankid;
+			UCBranchSelect branch = new UCBranchSelect(na);
+			WithDialogs(() => Call(branch, "btnNew_Click"), f =>
+			{
+				((TextBox)f.Controls["tbName"]).Text = "Airport Branch";
+				((TextBox)f.Controls["tbCity"]).Text = "Dhaka";
+				((Button)f.Controls["btnSave"]).PerformClick();
+			});
+			ListBox lb = Get<ListBox>(branch, "lbBranch");
+			Assert.Equal("Airport Branch", lb.SelectedItem);
+			personalDataSet.branchesDataTable dt = new branchesTableAdapter().GetDataByBranchID(na.BranchID);
+			Assert.Equal("Airport Branch", dt[0].branchname);
+			Assert.Equal(na.BankID, dt[0].bankid);
+		}
+
+		[Fact]
+		public void CashAccountIsRefusedWithoutAName()
+		{
+			NewAccount na = new NewAccount();
+			na.CategoryID = new accountcategoriesTableAdapter().GetDataByTypeUserID(1, userid)[0].categoryid;
+			UCAccountCreate create = new UCAccountCreate(na);
+			int before = accounts.GetMyAccounts(userid).Rows.Count;
+			bool created = true;
+			List<string> dialogs = WithDialogs(() => created = create.CreateAccount());
+			Assert.False(created);
+			Assert.Single(dialogs);
+			Assert.Equal(before, accounts.GetMyAccounts(userid).Rows.Count);
+
+			Get<TextBox>(create, "tbAccountName").Text = "Wallet";
+			Assert.True(create.CreateAccount());
+			Assert.Equal(0, Account("Wallet").bankid);
+		}
+
+		[Fact]
+		public void CreditCardIsStoredNegativeAndAnEditKeepsIt()
+		{
+			UCCreditCards card = new UCCreditCards();
+			Get<TextBox>(card, "tbAccountName").Text = "Visa";
+			Get<TextBox>(card, "tbCreditLimit").Text = "1000.00";
+			Get<TextBox>(card, "tbAvailLimit").Text = "250.00";
+			WithDialogs(() => Call(card, "button1_Click"));
+			personalDataSet.accountsRow row = Account("Visa");
+			Assert.Equal(-250m, row.balance);
+			Assert.Equal(1000m, new creditcardsTableAdapter().GetDataByAccountID(row.accountid)[0].creditlimit);
+
+			UCCreditCards edit = new UCCreditCards(row.accountid);
+			Get<TextBox>(edit, "tbAccountName").Text = "Visa Gold";
+			List<string> dialogs = WithDialogs(() => Call(edit, "button1_Click"));
+			Assert.Equal(new[] { "Update Succesfull" }, dialogs.ToArray());
+			row = Account("Visa Gold");
+			Assert.Equal(-250m, row.balance);
+			Assert.Equal(1000m, new creditcardsTableAdapter().GetDataByAccountID(row.accountid)[0].creditlimit);
+		}
+
+		[Fact]
+		public void EditChangesNameNumberAndBranch()
+		{
+			int id = Account("My Bank Account").accountid;
+			UCAccountEdit edit = new UCAccountEdit(id);
+			Get<TextBox>(edit, "tbAccountName").Text = "Household Bank";
+			Get<TextBox>(edit, "tbAccountNumber").Text = "77";
+			ComboBox cbBranch = Get<ComboBox>(edit, "cbBranch");
+			cbBranch.SelectedIndex = cbBranch.Items.IndexOf("Motijheel Branch");
+			Call(edit, "btnAction_Click");
+
+			personalDataSet.accountsRow row = accounts.GetDataByAccountID(id)[0];
+			Assert.Equal("Household Bank", row.accountname);
+			Assert.Equal("77", row.accountno);
+			Assert.Equal("Motijheel Branch", new branchesTableAdapter().GetDataByBranchID(row.branchid)[0].branchname);
+		}
+
+		[Fact]
+		public void RenameRefusesAnEmptyNameAndSavesANewOne()
+		{
+			int id = Account("Cash in hand").accountid;
+			using (frmAccountName f = new frmAccountName(id, "Cash in hand"))
+			{
+				Get<TextBox>(f, "tbNewName").Text = "";
+				Call(f, "btnOK_Click");
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.NotNull(Account("Cash in hand"));
+				Get<TextBox>(f, "tbNewName").Text = "Pocket";
+				Call(f, "btnOK_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+			}
+			Assert.Equal("Pocket", accounts.GetDataByAccountID(id)[0].accountname);
+		}
+
+		[Fact]
+		public void ClosedAccountLeavesTheLedgerListAndDeletedOneTheTree()
+		{
+			UCAccountView view = new UCAccountView();
+			ContextMenuStrip menu = Get<ContextMenuStrip>(view, "contextMenuStrip1");
+			AccountItem item = new AccountItem();
+			item.Id = Account("Electronics").accountid;
+			item.Name = "Electronics";
+			item.Level = 1;
+			menu.Tag = item;
+			WithDialogs(() => Call(view, "closeAccountToolStripMenuItem_Click"));
+			Assert.False(Get<ComboBox>(new UCLedger(), "cbAccounts").Items.Contains("Electronics"));
+			Assert.Equal(DateTime.Today, Account("Electronics").closingdate);
+
+			item = new AccountItem();
+			item.Id = Account("Land Properties").accountid;
+			item.Name = "Land Properties";
+			item.Level = 1;
+			menu.Tag = item;
+			WithDialogs(() => Call(view, "tsDelete_Click"));
+			Assert.DoesNotContain("Land Properties", AccountList());
+			Assert.Contains("Household", AccountList());
+		}
+
+		[Fact]
+		public void LedgerRunsTheBalanceFromTheOpeningBalance()
+		{
+			int id = Account("My Bank Account").accountid;
+			int category = new categoriesTableAdapter().GetDataByUserID(userid, "e")[0].categoryid;
+			transactionsTableAdapter transactions = new transactionsTableAdapter();
+			splitsTableAdapter splits = new splitsTableAdapter();
+			DateTime today = DateTime.Today;
+			transactions.InsertQuery(userid, 1, id, -1, 30m, "", "", false, 0, false, false, false, today.AddDays(-2), 100m, 0m, 0);
+			splits.InsertQuery(category, 30m, "", transactions.GetLastInsertId(userid).Value);
+			transactions.InsertQuery(userid, 2, id, -1, 50m, "", "", false, 0, false, false, false, today.AddDays(-1), 70m, 0m, 0);
+			splits.InsertQuery(category, 50m, "", transactions.GetLastInsertId(userid).Value);
+
+			UCLedger ledger = new UCLedger(id);
+			DataGridView grid = Get<DataGridView>(ledger, "dataGridView1");
+			List<string> balances = new List<string>();
+			foreach (DataGridViewRow r in grid.Rows)
+				balances.Add((string)r.Cells["balance"].Value);
+			Assert.Equal(new[] { "$100.00", "$70.00", "$120.00", "$120.00" }, balances.ToArray());
+			Assert.Equal("$30.00", grid.Rows[1].Cells["withdrawal"].Value);
+			Assert.Equal("$50.00", grid.Rows[2].Cells["deposit"].Value);
+		}
+
+		[Fact]
+		public void BankAndBranchAddedFromTheMenuAreBrowsed()
+		{
+			UCBankNew bankNew = new UCBankNew();
+			Get<TextBox>(bankNew, "tbBankName").Text = "City Bank";
+			Assert.True(bankNew.SaveBank());
+			Assert.True(Get<ListBox>(Shown, "lbBanks").Items.Contains("City Bank"));
+
+			UCBranchNew branchNew = new UCBranchNew();
+			ComboBox cbBank = Get<ComboBox>(branchNew, "cbBank");
+			cbBank.SelectedIndex = cbBank.Items.IndexOf("City Bank");
+			Get<TextBox>(branchNew, "tbName").Text = "Banani Branch";
+			Assert.True(branchNew.SaveBranch());
+
+			UCBranchBrowse browse = (UCBranchBrowse)Shown;
+			ComboBox cb = Get<ComboBox>(browse, "cbBank");
+			cb.SelectedIndex = cb.Items.IndexOf("City Bank");
+			DataGridView grid = Get<DataGridView>(browse, "dataGridView1");
+			Assert.Equal(1, grid.Rows.Count);
+			Assert.Equal("Banani Branch", grid.Rows[0].Cells[0].Value);
+		}
+
+		[Fact]
+		public void NetWorthIsAssetsLessLiabilities()
+		{
+			accounts.UpdateBalance(500m, Account("My Bank Account").accountid);
+			accounts.UpdateBalance(1000m, Account("Household").accountid);
+			accounts.UpdateBalance(-20m, Account("Cash in hand").accountid);
+			int card = new accountcategoriesTableAdapter().GetDataByTypeUserID(4, userid)[0].categoryid;
+			accounts.Insert("Visa", -250m, card, DateTime.Today, DateTime.Today.AddYears(2), 0, 0, true, false, userid, 0, "");
+
+			UCNetWorth worth = new UCNetWorth();
+			Assert.Equal("$1,500.00", Get<Label>(worth, "lblAssetsAmount").Text);
+			Assert.Equal("($270.00)", Get<Label>(worth, "lblLiabilitiesAmount").Text);
+			Assert.Equal("$1,230.00", Get<Label>(worth, "lblNetWorthAmount").Text);
+
+			DataGridView liabilities = Get<DataGridView>(new UCLiabilities(), "dataGridView1");
+			Assert.Equal(3, liabilities.Rows.Count);
+			Assert.Equal("($270.00)", liabilities.Rows[2].Cells[2].Value);
+			DataGridView assets = Get<DataGridView>(new UCAssets(), "dataGridView1");
+			Assert.Equal("$1,000.00", assets.Rows[assets.Rows.Count - 1].Cells[2].Value);
+		}
+	}
+}

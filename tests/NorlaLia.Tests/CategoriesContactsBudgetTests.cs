@@ -1,0 +1,216 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorlaLia.HelperClasses;
+using NorlaLia.personalDataSetTableAdapters;
+using Xunit;
+
+namespace NorlaLia.Tests
+{
+    public class CategoriesContactsBudgetTests
+    {
+        static int NewSession()
+        {
+            TestDb.Fresh();
+            int userid = TestDb.NewUser();
+            Observer.GetInstance().UserID = userid;
+            return userid;
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        static object Call(object o, string name)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, null);
+        }
+
+        /// <summary>Runs the action while any message box it opens is answered with the given button.</summary>
+        static object Answering(DialogResult answer, Func<object> action)
+        {
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 100;
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        Button button = AllControls(form).OfType<Button>().FirstOrDefault(b => b.DialogResult == answer || b.Text.Replace("&", "") == answer.ToString());
+                        if (button != null) button.PerformClick(); else form.Close();
+                    }
+                };
+                timer.Start();
+                return action();
+            }
+        }
+
+        static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control child in AllControls(c)) yield return child;
+            }
+        }
+
+        static void Select(ComboBox cb, string text)
+        {
+            cb.SelectedIndex = cb.Items.IndexOf(text);
+        }
+
+        static List<string> Children(CategoryInterface ci, CategoryItem root)
+        {
+            return (ci.GetChildren(root) ?? new List<CategoryItem>()).Select(c => c.Name).ToList();
+        }
+
+        static bool NewCategory(string type, string name, string parent)
+        {
+            UCCategories uc = new UCCategories(type);
+            Field<TextBox>(uc, "tbName").Text = name;
+            if (parent != null)
+            {
+                Field<RadioButton>(uc, "rbSubCategory").Checked = true;
+                Select(Field<ComboBox>(uc, "cbParent"), parent);
+            }
+            return (bool)Answering(DialogResult.OK, () => Call(uc, "SaveCategory"));
+        }
+
+        [Theory]
+        [InlineData("e")]
+        [InlineData("i")]
+        [InlineData("t")]
+        public void CategoryWithSubCategory_AddEditDelete(string type)
+        {
+            int userid = NewSession();
+            Assert.True(NewCategory(type, "Pets", null));
+            Assert.True(NewCategory(type, "Vet", "Pets"));
+            CategoryInterface ci = new CategoryInterface(userid, type);
+            CategoryItem pets = ci.GetRoots().Single(r => r.Name == "Pets");
+            Assert.Equal(new[] { "Vet" }, Children(ci, pets));
+
+            int vetId = ci.GetChildren(pets)[0].Id;
+            UCCategories edit = new UCCategories(vetId);
+            Field<TextBox>(edit, "tbName").Text = "Vet bills";
+            Assert.True((bool)Call(edit, "SaveCategory"));
+            ci = new CategoryInterface(userid, type);
+            pets = ci.GetRoots().Single(r => r.Name == "Pets");
+            Assert.Equal(new[] { "Vet bills" }, Children(ci, pets));
+
+            UCCategoriesView view = new UCCategoriesView(type);
+            Field<ContextMenuStrip>(view, "contextMenuStrip1").Tag = pets;
+            Answering(DialogResult.Yes, () => Call(view, "Delete_Categories"));
+            List<CategoryItem> roots = new CategoryInterface(userid, type).GetRoots();
+            Assert.DoesNotContain(roots, r => r.Name == "Pets" || r.Name == "Vet bills");
+        }
+
+        [Fact]
+        public void EmptyNames_AreRefused()
+        {
+            int userid = NewSession();
+            int before = new CategoryInterface(userid, "e").GetRoots().Count;
+            Assert.False(NewCategory("e", "  ", null));
+            Assert.Equal(before, new CategoryInterface(userid, "e").GetRoots().Count);
+
+            UCContactAddEdit contact = new UCContactAddEdit();
+            Assert.False((bool)Answering(DialogResult.OK, () => Call(contact, "SaveContact")));
+            UCContactGroups groups = new UCContactGroups(true);
+            Assert.False((bool)Answering(DialogResult.OK, () => Call(groups, "AddGroup")));
+            UCBudgetNew budget = new UCBudgetNew();
+            Assert.Equal(0, (int)Answering(DialogResult.OK, () => Call(budget, "SaveBudget")));
+        }
+
+        [Fact]
+        public void ContactsInTwoGroups_ShowInTheTree_AndAsPayees()
+        {
+            int userid = NewSession();
+            UCContactGroups groups = new UCContactGroups(true);
+            Field<TextBox>(groups, "tbGroupName").Text = "Club";
+            Assert.True((bool)Call(groups, "AddGroup"));
+
+            AddContact("Ann", "Club");
+            AddContact("Bob", "Family");
+
+            ContactInterface ci = new ContactInterface(userid);
+            List<ContactItem> roots = ci.GetRoots();
+            Assert.Equal(new[] { "Ann" }, ci.GetChildren(roots.Single(r => r.Name == "Club")).Select(c => c.Name));
+            Assert.Equal(new[] { "Bob" }, ci.GetChildren(roots.Single(r => r.Name == "Family")).Select(c => c.Name));
+            personalDataSet.accountsDataTable payees = (personalDataSet.accountsDataTable)new accountsTableAdapter().GetOtherAccounts(userid);
+            Assert.Contains(payees.Rows.Cast<personalDataSet.accountsRow>(), p => p.accountname == "Ann");
+            Assert.Contains(payees.Rows.Cast<personalDataSet.accountsRow>(), p => p.accountname == "Bob");
+        }
+
+        static void AddContact(string name, string group)
+        {
+            UCContactAddEdit uc = new UCContactAddEdit();
+            Field<TextBox>(uc, "tbName").Text = name;
+            Select(Field<ComboBox>(uc, "cbGroup"), group);
+            Assert.True((bool)Call(uc, "SaveContact"));
+        }
+
+        static bool AddLine(UCBudgetNew uc, string category, string amount)
+        {
+            Select(Field<ComboBox>(uc, "cbCategory"), category);
+            Field<TextBoxNumeric>(uc, "tbAmount").Text = amount;
+            return (bool)Answering(DialogResult.OK, () => Call(uc, "AddLine"));
+        }
+
+        static int SaveBudget(DateTime start)
+        {
+            UCBudgetNew uc = new UCBudgetNew();
+            Field<TextBox>(uc, "tbName").Text = "January";
+            Field<DateTimePicker>(uc, "dtpStart").Value = start;
+            Field<DateTimePicker>(uc, "dtpEnd").Value = start.AddMonths(1).AddDays(-1);
+            Assert.False(AddLine(uc, "Food", ""));
+            Assert.True(AddLine(uc, "Food", "100"));
+            Assert.True(AddLine(uc, "Housing", "400"));
+            Assert.True(AddLine(uc, "Transport", "50"));
+            return (int)Call(uc, "SaveBudget");
+        }
+
+        [Fact]
+        public void SavedBudget_IsListedWithItsLines()
+        {
+            int userid = NewSession();
+            int budgetid = SaveBudget(new DateTime(2026, 1, 1));
+            Assert.NotEqual(0, budgetid);
+            Assert.Equal("January", new budgetsTableAdapter().GetDataByUserID(userid).Rows.Cast<personalDataSet.budgetsRow>().Single().budgetname);
+            UCBudgetHome home = new UCBudgetHome(budgetid);
+            Assert.Equal(3, Field<DataGridView>(home, "dgvReport").Rows.Count);
+        }
+
+        static void Spend(int userid, int account, string category, decimal amount, DateTime date)
+        {
+            personalDataSet.categoriesDataTable categories = (personalDataSet.categoriesDataTable)new categoriesTableAdapter().GetDataByUserID(userid, "e");
+            int catid = categories.Rows.Cast<personalDataSet.categoriesRow>().Single(c => c.categoryname == category).categoryid;
+            transactionsTableAdapter transactions = new transactionsTableAdapter();
+            transactions.InsertQuery(userid, 1, account, -1, amount, "", "", false, 0, false, false, false, date, 0, 0, 0);
+            new splitsTableAdapter().InsertQuery(catid, amount, "", transactions.GetLastInsertId(userid).Value);
+        }
+
+        [Fact]
+        public void BudgetReport_GivesBudgetedAndActualPerLine()
+        {
+            int userid = NewSession();
+            DateTime start = new DateTime(2026, 1, 1);
+            int budgetid = SaveBudget(start);
+            int account = new accountsTableAdapter().GetMyAccounts(userid)[0].accountid;
+            Spend(userid, account, "Food", 30, start.AddDays(4));
+            Spend(userid, account, "Food", 20, start.AddDays(20));
+            Spend(userid, account, "Housing", 450, start.AddDays(1));
+            Spend(userid, account, "Food", 99, start.AddDays(-3));
+
+            List<BudgetItem> lines = new BudgetInterface(budgetid, userid, start.ToString(), start.AddMonths(1).AddDays(-1).ToString()).GetRoots();
+            Assert.Equal(3, lines.Count);
+            BudgetItem food = lines.Single(l => l.Name == "Food");
+            BudgetItem housing = lines.Single(l => l.Name == "Housing");
+            BudgetItem transport = lines.Single(l => l.Name == "Transport");
+            Assert.Equal(new[] { 100m, 50m }, new[] { food.BudgetAmount, food.Amount });
+            Assert.Equal(new[] { 400m, 450m }, new[] { housing.BudgetAmount, housing.Amount });
+            Assert.Equal(new[] { 50m, 0m }, new[] { transport.BudgetAmount, transport.Amount });
+        }
+    }
+}
