@@ -176,7 +176,8 @@ namespace NorlaLia
 		{
 			dgvReport.Rows.Clear();
 			personalDataSet.budgetsRow budget = budgets[cbBudgets.SelectedIndex];
-			lblPeriod.Text = budget.startdate.ToShortDateString() + " - " + budget.enddate.ToShortDateString();
+			string format = observer.usersettings == null ? "d" : observer.usersettings.DateTimeFormat;
+			lblPeriod.Text = budget.startdate.ToString(format) + " - " + budget.enddate.ToString(format);
 			BudgetInterface report = new BudgetInterface(budget.budgetid, observer.UserID, budget.startdate.ToString(), budget.enddate.ToString());
 			foreach (BudgetItem item in report.GetRoots())
 			{

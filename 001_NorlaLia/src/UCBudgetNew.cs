@@ -360,7 +360,7 @@ namespace NorlaLia
 			if (budgetid != 0)
 			{
 				observer.LoadBudgetPanel();
-				observer.NotifyEnter(new UCBudgetHome(budgetid));
+				observer.NotifyEnter(new UCBudgetHome(budgetid), HelperClasses.LeftPanel.Budget);
 			}
 		}
 

@@ -129,7 +129,7 @@ namespace NorlaLia
 				+ "\nHome Phone: " + item.HomeTel_1 + " " + item.HomeTel_2 + "\nBusiness Phone: " + item.BusinessTel
 				+ "\nBusiness Mobile: " + item.BusinessMobile + "\nFax: " + item.Fax
 				+ "\nE-mail: " + item.Email_1 + " " + item.Email_2 + " " + item.Email_3 + "\nWebsite: " + item.Website
-				+ "\nBirth Date: " + item.BirthDate.ToShortDateString() + "\nAnniversary: " + item.Anniversary.ToShortDateString()
+				+ "\nBirth Date: " + item.BirthDate.ToString(observer.usersettings.DateTimeFormat) + "\nAnniversary: " + item.Anniversary.ToString(observer.usersettings.DateTimeFormat)
 				+ "\nDescription: " + item.Description;
 		}
 		#endregion

@@ -13,6 +13,7 @@ namespace NorlaLia
 	{
 		public UCLiabilities() : base("My Liabilities")
 		{
+			Name = "UCLiabilities";
 		}
 
 		protected override List<personalDataSet.accountsRow> GetAccounts()

@@ -80,9 +80,12 @@ namespace NorlaLia
 		{
 			GraphPane pane = new GraphPane();
 			pane.Title.Text = name;
+			pane.XAxis.IsVisible = pane.YAxis.IsVisible = false;
 			for (int i = 0; i < values.Length; i++)
 			{
-				pane.AddPieSlice(values[i], colors[i % colors.Length], 0, labels[i]);
+				// A pie has no slice for nothing: all-zero values would give NaN angles.
+				if (values[i] > 0)
+					pane.AddPieSlice(values[i], colors[i % colors.Length], 0, labels[i]);
 			}
 			return pane;
 		}
@@ -100,7 +103,8 @@ namespace NorlaLia
 			{
 				master.Add(pane);
 			}
-			using (Graphics g = CreateGraphics())
+			// Graphics of the chart itself: under Mono, CreateGraphics on this control while hidden stops the chart painting.
+			using (Graphics g = zedGraphControl1.CreateGraphics())
 			{
 				master.SetLayout(g, PaneLayout.SingleRow);
 			}

@@ -62,6 +62,8 @@ namespace NorlaLia
 		public DataGridViewCellStyle GetDataGridCellStyle(string name)
 		{
 			DataGridViewCellStyle style = new DataGridViewCellStyle();
+			// Mono does not fall back to the grid's font for a style without one: painting a cell throws.
+			style.Font = Fonts.GetFont();
 			XmlNode node = xmlDoc.SelectSingleNode("config/cellstyle[@id='" + name + "']");
 			if (node != null)
 			{

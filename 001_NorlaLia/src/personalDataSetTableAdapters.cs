@@ -65,7 +65,7 @@ namespace NorlaLia.personalDataSetTableAdapters
 
         public personalDataSet.accountsDataTable GetDataByAccountType(int userid, int type)
         {
-            return Get("SELECT accounts.* FROM accounts INNER JOIN accountcategories ON accounts.categoryid = accountcategories.categoryid WHERE accounts.userid = ? AND accountcategories.type = ? AND accounts.isdeleted = 0 ORDER BY accounts.accountname", userid, type);
+            return Get("SELECT accounts.* FROM accounts INNER JOIN accountcategories ON accounts.categoryid = accountcategories.categoryid WHERE accounts.userid = ? AND accountcategories.type = ? AND accounts.isdeleted = 0 AND accounts.isactive = 1 ORDER BY accounts.accountname", userid, type);
         }
 
         /// <summary>The user's payee (contact) accounts.</summary>
@@ -127,11 +127,11 @@ namespace NorlaLia.personalDataSetTableAdapters
             return Execute("UPDATE accounts SET closingdate = ?, isactive = NOT ? WHERE accountid = ?", closingdate, isclosed, accountid);
         }
 
-        /// <summary>The account tree: own accounts with their category name, level0 = category, level1 = account.</summary>
+        /// <summary>The account tree: own open accounts (a closed one leaves it) with their category name, level0 = category, level1 = account.</summary>
         public personalDataSet.accountsDataTable GetAccounts(int userid)
         {
             personalDataSet.accountsDataTable t = AdapterColumns.Int(new personalDataSet.accountsDataTable(), "level0", "level1");
-            Fill(t, "SELECT accounts.*, accountcategories.categoryname, accounts.categoryid AS level0, accounts.accountid AS level1 FROM accounts INNER JOIN accountcategories ON accounts.categoryid = accountcategories.categoryid WHERE accounts.userid = ? AND accounts.contactid = 0 AND accounts.isdeleted = 0 ORDER BY accountcategories.type, accounts.categoryid, accounts.accountname", userid);
+            Fill(t, "SELECT accounts.*, accountcategories.categoryname, accounts.categoryid AS level0, accounts.accountid AS level1 FROM accounts INNER JOIN accountcategories ON accounts.categoryid = accountcategories.categoryid WHERE accounts.userid = ? AND accounts.contactid = 0 AND accounts.isdeleted = 0 AND accounts.isactive = 1 ORDER BY accountcategories.type, accounts.categoryid, accounts.accountname", userid);
             return t;
         }
 

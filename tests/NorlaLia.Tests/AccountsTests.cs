@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
@@ -232,7 +233,7 @@ namespace NorlaLia.Tests
 		}
 
 		[Fact]
-		public void ClosedAccountLeavesTheLedgerListAndDeletedOneTheTree()
+		public void ClosedAccountLeavesTheListsAndDeletedOneTheTree()
 		{
 			UCAccountView view = new UCAccountView();
 			ContextMenuStrip menu = Get<ContextMenuStrip>(view, "contextMenuStrip1");
@@ -244,6 +245,7 @@ namespace NorlaLia.Tests
 			WithDialogs(() => Call(view, "closeAccountToolStripMenuItem_Click"));
 			Assert.False(Get<ComboBox>(new UCLedger(), "cbAccounts").Items.Contains("Electronics"));
 			Assert.Equal(DateTime.Today, Account("Electronics").closingdate);
+			Assert.DoesNotContain("Electronics", AccountList());
 
 			item = new AccountItem();
 			item.Id = Account("Land Properties").accountid;
@@ -276,6 +278,9 @@ namespace NorlaLia.Tests
 			Assert.Equal(new[] { "$100.00", "$70.00", "$120.00", "$120.00" }, balances.ToArray());
 			Assert.Equal("$30.00", grid.Rows[1].Cells["withdrawal"].Value);
 			Assert.Equal("$50.00", grid.Rows[2].Cells["deposit"].Value);
+			grid.Size = new Size(600, 120);
+			using (Bitmap bitmap = new Bitmap(600, 120))
+				grid.DrawToBitmap(bitmap, new Rectangle(0, 0, 600, 120));
 		}
 
 		[Fact]

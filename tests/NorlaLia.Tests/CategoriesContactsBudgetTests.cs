@@ -182,6 +182,24 @@ namespace NorlaLia.Tests
             Assert.Equal(3, Field<DataGridView>(home, "dgvReport").Rows.Count);
         }
 
+        [Fact]
+        public void SavedBudget_StaysListedInTheLeftBudgetPanel()
+        {
+            NewSession();
+            Observer observer = Observer.GetInstance();
+            observer.pnlLeft = new Panel();
+            observer.pnlCenter = new Panel();
+            UCBudgetNew uc = new UCBudgetNew();
+            observer.NotifyEnter(uc, LeftPanel.Budget);
+            Field<TextBox>(uc, "tbName").Text = "January";
+            Assert.True(AddLine(uc, "Food", "100"));
+            uc.GetType().GetMethod("btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(uc, new object[] { null, EventArgs.Empty });
+            Assert.IsType<UCBudgetHome>(observer.pnlCenter.Controls[0]);
+            ListBox budgets = observer.pnlLeft.Controls.OfType<ListBox>().Single();
+            Assert.Equal(1, ((personalDataSet.budgetsDataTable)budgets.DataSource).Rows.Count);
+            observer.pnlLeft = null;
+        }
+
         static void Spend(int userid, int account, string category, decimal amount, DateTime date)
         {
             personalDataSet.categoriesDataTable categories = (personalDataSet.categoriesDataTable)new categoriesTableAdapter().GetDataByUserID(userid, "e");

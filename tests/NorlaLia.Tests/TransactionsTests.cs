@@ -217,6 +217,19 @@ namespace NorlaLia.Tests
 		}
 
 		[Fact]
+		public void PieChartOfAnExpenseOnlyReportHasNoIncomeSlices()
+		{
+			Ok(Form(new UCTransaction(UCTransaction.WITHDRAWAL), "My Bank Account", "Grocer", "100"));
+			UCTransactions report = new UCTransactions(ReportType.Group);
+
+			Call(report, "btnPie_Click", null, EventArgs.Empty);
+
+			ZedGraph.MasterPane master = Get<ZedGraph.ZedGraphControl>(Get<UCZedGraph>(report, "ucZedGraph1"), "zedGraphControl1").MasterPane;
+			Assert.Empty(master.PaneList[0].CurveList);
+			Assert.Equal(100, ((ZedGraph.PieItem)Assert.Single(master.PaneList[1].CurveList)).Value);
+		}
+
+		[Fact]
 		public void FilterLeavesOutAnUntickedAccount()
 		{
 			Ok(Form(new UCTransaction(UCTransaction.WITHDRAWAL), "My Bank Account", "Grocer", "100"));
