@@ -70,12 +70,6 @@ namespace NorlaLia
 			this.helpTip = helpTip;
 		}
 
-		/// <summary>Selects this tab as a click does.</summary>
-		public void PerformClick()
-		{
-			TabClick(this, EventArgs.Empty);
-		}
-
 		private void TabClick(object sender, EventArgs e)
 		{
 			if (center == null)

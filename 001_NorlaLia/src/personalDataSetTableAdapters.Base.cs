@@ -17,8 +17,6 @@ namespace NorlaLia.personalDataSetTableAdapters
     {
         private SqliteConnection _connection;
 
-        private bool _clearBeforeFill = true;
-
         /// <summary>The Access functions the report SQL calls must be known before the first connection opens.</summary>
         static TableAdapterBase()
         {
@@ -35,13 +33,6 @@ namespace NorlaLia.personalDataSetTableAdapters
                 }
                 return this._connection;
             }
-            set { this._connection = value; }
-        }
-
-        public bool ClearBeforeFill
-        {
-            get { return this._clearBeforeFill; }
-            set { this._clearBeforeFill = value; }
         }
 
         /// <summary>The database file named by the connection string.</summary>
@@ -99,10 +90,7 @@ namespace NorlaLia.personalDataSetTableAdapters
         /// <summary>Fills the table with the rows of the query; returns how many were read.</summary>
         protected int Fill(DataTable dataTable, string sql, params object[] values)
         {
-            if (this.ClearBeforeFill)
-            {
-                dataTable.Clear();
-            }
+            dataTable.Clear();
             using (SqliteDataAdapter adapter = new SqliteDataAdapter(this.Command(sql, values)))
             {
                 return adapter.Fill(dataTable);
@@ -153,8 +141,8 @@ namespace NorlaLia.personalDataSetTableAdapters
         }
 
         /// <summary>
-        /// Writes rows back to the table: INSERT for an added row, UPDATE of the changed columns for a
-        /// modified one, DELETE for a deleted one, keyed on the original key value; then accepts them.
+        /// Writes the changed columns of modified rows back to the table, keyed on the original key
+        /// value; then accepts the rows.
         /// </summary>
         protected int UpdateRows(string table, string key, params DataRow[] rows)
         {
@@ -163,35 +151,20 @@ namespace NorlaLia.personalDataSetTableAdapters
             int count = 0;
             foreach (DataRow row in rows)
             {
-                List<string> names = new List<string>();
-                List<object> values = new List<object>();
-                if (row.RowState == DataRowState.Deleted)
+                if (row.RowState == DataRowState.Modified)
                 {
-                    count += Execute("DELETE FROM " + table + " WHERE " + key + " = ?", row[key, DataRowVersion.Original]);
-                }
-                else if (row.RowState != DataRowState.Unchanged && row.RowState != DataRowState.Detached)
-                {
+                    List<string> names = new List<string>();
+                    List<object> values = new List<object>();
                     foreach (DataRow column in schema.Rows)
                     {
                         string name = (string)column["name"];
-                        if (!row.Table.Columns.Contains(name))
-                        {
-                            continue;
-                        }
-                        bool write = row.RowState == DataRowState.Added
-                            ? !row.IsNull(name) && !row.Table.Columns[name].AutoIncrement
-                            : !Equals(row[name, DataRowVersion.Original], row[name, DataRowVersion.Current]);
-                        if (write)
+                        if (row.Table.Columns.Contains(name) && !Equals(row[name, DataRowVersion.Original], row[name, DataRowVersion.Current]))
                         {
                             names.Add(name);
                             values.Add(row[name]);
                         }
                     }
-                    if (row.RowState == DataRowState.Added)
-                    {
-                        count += Execute("INSERT INTO " + table + " (" + string.Join(", ", names.ToArray()) + ") VALUES (" + string.Join(", ", names.ConvertAll(n => "?").ToArray()) + ")", values.ToArray());
-                    }
-                    else if (names.Count > 0)
+                    if (names.Count > 0)
                     {
                         values.Add(row[key, DataRowVersion.Original]);
                         count += Execute("UPDATE " + table + " SET " + string.Join(" = ?, ", names.ToArray()) + " = ? WHERE " + key + " = ?", values.ToArray());

@@ -23,7 +23,6 @@ namespace HS.Controls.Tree.Base
 			this.path = path;
 		}
 
-		public object[] FullPath { get { return path; } }
 		public object LastNode { get { return path.Length > 0 ? path[path.Length - 1] : null; } }
 
 		public bool IsEmpty()

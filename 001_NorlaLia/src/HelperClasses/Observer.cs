@@ -94,8 +94,8 @@ namespace NorlaLia.HelperClasses
 		/// <summary>
 		/// The start-up licence check on the one info row. A trial (no activation code) starts on
 		/// the first run (today to 30 days later) and is expired after its end date; an activated
-		/// copy is expired when this computer's key no longer matches the stored hardware id by
-		/// UCLicense.Activate's rule. Every start adds one to runcount.
+		/// copy is expired when fewer than 2 of the 3 parts of this computer's key match the stored
+		/// hardware id (UCLicense.Activate's rule). Every start adds one to runcount.
 		/// </summary>
 		internal bool CheckLicense()
 		{
@@ -123,9 +123,8 @@ namespace NorlaLia.HelperClasses
 			}
 			else
 			{
-				string machine = new PCFingerprint().GenerateKeyString().Substring(0, 15) + row.hardwareid.Substring(15, 5);
 				string[] stored = PCFingerprint.SplitKey(PCFingerprint.ConvertHardwareKey(row.hardwareid));
-				string[] current = PCFingerprint.SplitKey(PCFingerprint.ConvertHardwareKey(machine));
+				string[] current = PCFingerprint.SplitKey(new PCFingerprint().GenerateKeyString());
 				int nMatchCount = 0;
 				for (int i = 0; i < 3; i++)
 				{
@@ -134,7 +133,7 @@ namespace NorlaLia.HelperClasses
 						nMatchCount++;
 					}
 				}
-				Expired = stored[3] != current[3] || nMatchCount < 2;
+				Expired = nMatchCount < 2;
 			}
 			return Expired;
 		}
@@ -344,7 +343,7 @@ namespace NorlaLia.HelperClasses
 			lblPeriod.Padding = new Padding(5);
 			if (Start != null && End != null)
 			{
-				lblPeriod.Text = "Period:\r\n" + Start.Split(' ')[0] + " - " + End.Split(' ')[0];
+				lblPeriod.Text = "Period:\r\n" + DateTime.Parse(Start).ToString(usersettings.DateTimeFormat) + " - " + DateTime.Parse(End).ToString(usersettings.DateTimeFormat);
 			}
 			Button btnFilter = new Button();
 			btnFilter.Text = "Filter";
