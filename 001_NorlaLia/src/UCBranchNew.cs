@@ -7,7 +7,7 @@ using NorlaLia.personalDataSetTableAdapters;
 namespace NorlaLia
 {
 	/// <summary>
-	/// Adds a branch to one of the user's banks, then shows the branch list.
+	/// Adds a branch to one of the user's banks (the branch fields are frmBranch's), then shows the branch list.
 	/// </summary>
 	public class UCBranchNew : UserControl
 	{
@@ -15,18 +15,6 @@ namespace NorlaLia
 		private IContainer components;
 		private Label lblBank;
 		private ComboBox cbBank;
-		private Label lblName;
-		private TextBox tbName;
-		private Label lblAddress;
-		private TextBox tbAddress;
-		private Label lblCity;
-		private TextBox tbCity;
-		private Label lblTelephone;
-		private TextBox tbTelephone;
-		private Label lblFax;
-		private TextBox tbFax;
-		private Label lblEmail;
-		private TextBox tbEmail;
 		private Button btnSave;
 		private Button btnCancel;
 		#endregion
@@ -54,14 +42,18 @@ namespace NorlaLia
 		#region Methods
 		internal bool SaveBranch()
 		{
-			if (cbBank.SelectedIndex < 0 || tbName.Text.Trim() == string.Empty)
+			if (cbBank.SelectedIndex < 0)
 			{
-				MessageBox.Show("Please select the bank and enter the branch name.", "Information Missing !!", MessageBoxButtons.OK, MessageBoxIcon.Error);
-				tbName.Focus();
+				MessageBox.Show("Please select the bank.", "Information Missing !!", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
 			}
-			new branchesTableAdapter().Insert(tbAddress.Text, tbCity.Text, tbTelephone.Text, tbEmail.Text, tbFax.Text, tbName.Text,
-				observer.UserID, dtBanks[cbBank.SelectedIndex].bankid, false);
+			using (frmBranch frm = new frmBranch(dtBanks[cbBank.SelectedIndex].bankid.ToString()))
+			{
+				// A BranchID above 0 means the dialog saved a branch.
+				frm.ShowDialog();
+				if (frm.BranchID <= 0)
+					return false;
+			}
 			observer.NotifyEnter(new UCBranchBrowse());
 			return true;
 		}
@@ -93,45 +85,15 @@ namespace NorlaLia
 		{
 			this.lblBank = new Label();
 			this.cbBank = new ComboBox();
-			this.lblName = new Label();
-			this.tbName = new TextBox();
-			this.lblAddress = new Label();
-			this.tbAddress = new TextBox();
-			this.lblCity = new Label();
-			this.tbCity = new TextBox();
-			this.lblTelephone = new Label();
-			this.tbTelephone = new TextBox();
-			this.lblFax = new Label();
-			this.tbFax = new TextBox();
-			this.lblEmail = new Label();
-			this.tbEmail = new TextBox();
 			this.btnSave = new Button();
 			this.btnCancel = new Button();
 			this.SuspendLayout();
 			// 
-			// labels
+			// lblBank
 			// 
 			this.lblBank.Location = new Point(10, 13);
 			this.lblBank.Size = new Size(70, 13);
 			this.lblBank.Text = "Bank:";
-			this.lblName.Location = new Point(10, 43);
-			this.lblName.Size = new Size(70, 13);
-			this.lblName.Text = "Branch:";
-			this.lblAddress.Location = new Point(10, 73);
-			this.lblAddress.Size = new Size(70, 13);
-			this.lblAddress.Text = "Address:";
-			this.lblCity.Location = new Point(10, 133);
-			this.lblCity.Size = new Size(70, 13);
-			this.lblCity.Text = "City:";
-			this.lblTelephone.Location = new Point(10, 163);
-			this.lblTelephone.Size = new Size(70, 13);
-			this.lblTelephone.Text = "Telephone:";
-			this.lblFax.Location = new Point(10, 193);
-			this.lblFax.Size = new Size(70, 13);
-			this.lblFax.Text = "Fax:";
-			this.lblEmail.Location = new Point(10, 223);
-			this.lblEmail.Size = new Size(70, 13);
-			this.lblEmail.Text = "Email:";
 			// 
 			// cbBank
 			// 
@@ -141,50 +103,22 @@ namespace NorlaLia
 			this.cbBank.Size = new Size(200, 21);
 			this.cbBank.TabIndex = 0;
 			// 
-			// text boxes
-			// 
-			this.tbName.Location = new Point(85, 40);
-			this.tbName.Name = "tbName";
-			this.tbName.Size = new Size(200, 20);
-			this.tbName.TabIndex = 1;
-			this.tbAddress.Location = new Point(85, 70);
-			this.tbAddress.Multiline = true;
-			this.tbAddress.Name = "tbAddress";
-			this.tbAddress.Size = new Size(200, 50);
-			this.tbAddress.TabIndex = 2;
-			this.tbCity.Location = new Point(85, 130);
-			this.tbCity.Name = "tbCity";
-			this.tbCity.Size = new Size(200, 20);
-			this.tbCity.TabIndex = 3;
-			this.tbTelephone.Location = new Point(85, 160);
-			this.tbTelephone.Name = "tbTelephone";
-			this.tbTelephone.Size = new Size(200, 20);
-			this.tbTelephone.TabIndex = 4;
-			this.tbFax.Location = new Point(85, 190);
-			this.tbFax.Name = "tbFax";
-			this.tbFax.Size = new Size(200, 20);
-			this.tbFax.TabIndex = 5;
-			this.tbEmail.Location = new Point(85, 220);
-			this.tbEmail.Name = "tbEmail";
-			this.tbEmail.Size = new Size(200, 20);
-			this.tbEmail.TabIndex = 6;
-			// 
 			// btnSave
 			// 
-			this.btnSave.Location = new Point(129, 255);
+			this.btnSave.Location = new Point(129, 40);
 			this.btnSave.Name = "btnSave";
 			this.btnSave.Size = new Size(75, 23);
-			this.btnSave.TabIndex = 7;
-			this.btnSave.Text = "Save";
+			this.btnSave.TabIndex = 1;
+			this.btnSave.Text = "Next";
 			this.btnSave.UseVisualStyleBackColor = true;
 			this.btnSave.Click += new EventHandler(this.btnSave_Click);
 			// 
 			// btnCancel
 			// 
-			this.btnCancel.Location = new Point(210, 255);
+			this.btnCancel.Location = new Point(210, 40);
 			this.btnCancel.Name = "btnCancel";
 			this.btnCancel.Size = new Size(75, 23);
-			this.btnCancel.TabIndex = 8;
+			this.btnCancel.TabIndex = 2;
 			this.btnCancel.Text = "Cancel";
 			this.btnCancel.UseVisualStyleBackColor = true;
 			this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
@@ -196,11 +130,9 @@ namespace NorlaLia
 			this.AutoScroll = true;
 			this.BackColor = Color.FromArgb(216, 228, 242);
 			this.Controls.AddRange(new Control[] {
-				this.lblBank, this.cbBank, this.lblName, this.tbName, this.lblAddress, this.tbAddress,
-				this.lblCity, this.tbCity, this.lblTelephone, this.tbTelephone, this.lblFax, this.tbFax,
-				this.lblEmail, this.tbEmail, this.btnSave, this.btnCancel});
+				this.lblBank, this.cbBank, this.btnSave, this.btnCancel});
 			this.Name = "UCBranchNew";
-			this.Size = new Size(300, 290);
+			this.Size = new Size(300, 75);
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}

@@ -236,18 +236,7 @@ namespace NorlaLia
 			{
 				return taCategories.UpdateCategory(tbName.Text.Trim(), tbDescription.Text, parentid, categoryid) > 0;
 			}
-			// numerictype: 1 income, 2 expenses, 3 transfer.
-			int numerictype = type == "i" ? 1 : (type == "t" ? 3 : 2);
-			if (taCategories.InsertQuery(tbName.Text.Trim(), tbDescription.Text, type, observer.UserID, parentid, numerictype) == 0)
-			{
-				return false;
-			}
-			if (rbTopLevel.Checked)
-			{
-				// A top-level category is its own parent.
-				int id = taCategories.GetMaxCategoryID(observer.UserID, type).Value;
-				taCategories.SetParentID(id, id);
-			}
+			taCategories.InsertCategory(tbName.Text.Trim(), tbDescription.Text, type, rbTopLevel.Checked ? (int?)null : parentid, observer.UserID);
 			return true;
 		}
 

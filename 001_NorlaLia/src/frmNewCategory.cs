@@ -144,15 +144,7 @@ namespace NorlaLia
 			}
 			int index = cbParent.SelectedIndex - 1;
 			int userid = Observer.GetInstance().UserID;
-			// numerictype: 1 income, 2 expense, 3 transfer.
-			int numerictype = type == "i" ? 1 : (type == "t" ? 3 : 2);
-			cta.InsertQuery(name, "", type, userid, index >= 0 ? (int)parentIds[index] : 0, numerictype);
-			newCategoryID = cta.GetMaxCategoryID(userid, type).Value;
-			// A top-level category is its own parent.
-			if (index < 0)
-			{
-				cta.SetParentID(newCategoryID, newCategoryID);
-			}
+			newCategoryID = cta.InsertCategory(name, "", type, index >= 0 ? (int?)(int)parentIds[index] : null, userid);
 			this.DialogResult = DialogResult.OK;
 		}
 		#endregion

@@ -1,6 +1,6 @@
 namespace NorlaLia.personalDataSetTableAdapters
 {
-    /// <summary>Category queries used by UCCategories (edit a category).</summary>
+    /// <summary>Category queries used by UCCategories and frmNewCategory.</summary>
     public partial class categoriesTableAdapter
     {
         public personalDataSet.categoriesDataTable GetDataByCategoryID(int categoryid)
@@ -14,6 +14,19 @@ namespace NorlaLia.personalDataSetTableAdapters
         {
             return Execute("UPDATE categories SET categoryname = ?, description = ?, parentid = ? WHERE categoryid = ?",
                 categoryname, description, parentid, categoryid);
+        }
+
+        /// <summary>Adds a category of type e/i/t under parentid (null: top level, its own parent); returns the new categoryid.</summary>
+        public int InsertCategory(string categoryname, string description, string type, int? parentid, int userid)
+        {
+            // numerictype: 1 income, 2 expense, 3 transfer.
+            InsertQuery(categoryname, description, type, userid, parentid ?? 0, type == "i" ? 1 : (type == "t" ? 3 : 2));
+            int id = GetMaxCategoryID(userid, type).Value;
+            if (parentid == null)
+            {
+                SetParentID(id, id);
+            }
+            return id;
         }
     }
 

@@ -2,28 +2,25 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
-using System.Reflection;
 using System.Windows.Forms;
 using NorlaLia.HelperClasses;
 using NorlaLia.personalDataSetTableAdapters;
 using Xunit;
+using static NorlaLia.Tests.TestDb;
 
 namespace NorlaLia.Tests
 {
 	/// <summary>The account screens: wizard, credit cards, edit, rename, close, delete, ledger, banks and branches, net worth.</summary>
 	public class AccountsTests
 	{
-		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 		int userid;
 		Observer observer;
 		accountsTableAdapter accounts = new accountsTableAdapter();
 
 		public AccountsTests()
 		{
-			TestDb.Fresh();
-			userid = TestDb.NewUser();
+			userid = NewSession();
 			observer = Observer.GetInstance();
-			observer.UserID = userid;
 			observer.usersettings = null;
 			NumberFormatInfo nfi = (NumberFormatInfo)CultureInfo.InvariantCulture.NumberFormat.Clone();
 			nfi.CurrencySymbol = "$";
@@ -33,55 +30,9 @@ namespace NorlaLia.Tests
 			observer.pnlCenter = new Panel();
 		}
 
-		static T Get<T>(object o, string name)
-		{
-			Type t = o.GetType();
-			while (t.GetField(name, Private) == null)
-				t = t.BaseType;
-			return (T)t.GetField(name, Private).GetValue(o);
-		}
-
-		static object Call(object o, string name)
-		{
-			return o.GetType().GetMethod(name, Private).Invoke(o, new object[] { null, EventArgs.Empty });
-		}
-
 		Control Shown
 		{
 			get { return observer.pnlCenter.Controls[0]; }
-		}
-
-		/// <summary>Runs the action; every modal dialog it opens is handled by answer (default: closed with Yes). Returns the dialogs' captions.</summary>
-		static List<string> WithDialogs(Action action, Action<Form> answer = null)
-		{
-			List<string> seen = new List<string>();
-			List<Form> handled = new List<Form>();
-			Timer timer = new Timer();
-			timer.Interval = 50;
-			timer.Tick += delegate
-			{
-				foreach (Form f in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-				{
-					if (!f.Modal || handled.Contains(f))
-						continue;
-					handled.Add(f);
-					seen.Add(f.Text);
-					if (answer != null)
-						answer(f);
-					else
-						f.DialogResult = DialogResult.Yes;
-				}
-			};
-			timer.Start();
-			try
-			{
-				action();
-			}
-			finally
-			{
-				timer.Dispose();
-			}
-			return seen;
 		}
 
 		personalDataSet.accountsRow Account(string name)
@@ -120,7 +71,7 @@ namespace NorlaLia.Tests
 			bank.Next();
 			UCBranchSelect branch = (UCBranchSelect)Shown;
 			Select(Get<ListBox>(branch, "lbBranch"), "Gulshan Branch");
-			Call(branch, "btnNext_Click");
+			Call(branch, "btnNext_Click", null, EventArgs.Empty);
 			UCAccountCreate create = (UCAccountCreate)Shown;
 			Get<TextBox>(create, "tbAccountName").Text = "Salary";
 			Get<TextBox>(create, "tbAccountNumber").Text = "12-345";
@@ -146,7 +97,7 @@ namespace NorlaLia.Tests
 			NewAccount na = new NewAccount();
 			na.BankID = new banksTableAdapter().GetDataByUserID(userid)[0].bankid;
 			UCBranchSelect branch = new UCBranchSelect(na);
-			WithDialogs(() => Call(branch, "btnNew_Click"), f =>
+			WithDialogs(() => Call(branch, "btnNew_Click", null, EventArgs.Empty), f =>
 			{
 				((TextBox)f.Controls["tbName"]).Text = "Airport Branch";
 				((TextBox)f.Controls["tbCity"]).Text = "Dhaka";
@@ -184,14 +135,14 @@ namespace NorlaLia.Tests
 			Get<TextBox>(card, "tbAccountName").Text = "Visa";
 			Get<TextBox>(card, "tbCreditLimit").Text = "1000.00";
 			Get<TextBox>(card, "tbAvailLimit").Text = "250.00";
-			WithDialogs(() => Call(card, "button1_Click"));
+			WithDialogs(() => Call(card, "button1_Click", null, EventArgs.Empty));
 			personalDataSet.accountsRow row = Account("Visa");
 			Assert.Equal(-250m, row.balance);
 			Assert.Equal(1000m, new creditcardsTableAdapter().GetDataByAccountID(row.accountid)[0].creditlimit);
 
 			UCCreditCards edit = new UCCreditCards(row.accountid);
 			Get<TextBox>(edit, "tbAccountName").Text = "Visa Gold";
-			List<string> dialogs = WithDialogs(() => Call(edit, "button1_Click"));
+			List<string> dialogs = WithDialogs(() => Call(edit, "button1_Click", null, EventArgs.Empty));
 			Assert.Equal(new[] { "Update Succesfull" }, dialogs.ToArray());
 			row = Account("Visa Gold");
 			Assert.Equal(-250m, row.balance);
@@ -207,7 +158,7 @@ namespace NorlaLia.Tests
 			Get<TextBox>(edit, "tbAccountNumber").Text = "77";
 			ComboBox cbBranch = Get<ComboBox>(edit, "cbBranch");
 			cbBranch.SelectedIndex = cbBranch.Items.IndexOf("Motijheel Branch");
-			Call(edit, "btnAction_Click");
+			Call(edit, "btnAction_Click", null, EventArgs.Empty);
 
 			personalDataSet.accountsRow row = accounts.GetDataByAccountID(id)[0];
 			Assert.Equal("Household Bank", row.accountname);
@@ -222,11 +173,11 @@ namespace NorlaLia.Tests
 			using (frmAccountName f = new frmAccountName(id, "Cash in hand"))
 			{
 				Get<TextBox>(f, "tbNewName").Text = "";
-				Call(f, "btnOK_Click");
+				Call(f, "btnOK_Click", null, EventArgs.Empty);
 				Assert.NotEqual(DialogResult.OK, f.DialogResult);
 				Assert.NotNull(Account("Cash in hand"));
 				Get<TextBox>(f, "tbNewName").Text = "Pocket";
-				Call(f, "btnOK_Click");
+				Call(f, "btnOK_Click", null, EventArgs.Empty);
 				Assert.Equal(DialogResult.OK, f.DialogResult);
 			}
 			Assert.Equal("Pocket", accounts.GetDataByAccountID(id)[0].accountname);
@@ -242,7 +193,7 @@ namespace NorlaLia.Tests
 			item.Name = "Electronics";
 			item.Level = 1;
 			menu.Tag = item;
-			WithDialogs(() => Call(view, "closeAccountToolStripMenuItem_Click"));
+			WithDialogs(() => Call(view, "closeAccountToolStripMenuItem_Click", null, EventArgs.Empty));
 			Assert.False(Get<ComboBox>(new UCLedger(), "cbAccounts").Items.Contains("Electronics"));
 			Assert.Equal(DateTime.Today, Account("Electronics").closingdate);
 			Assert.DoesNotContain("Electronics", AccountList());
@@ -252,7 +203,7 @@ namespace NorlaLia.Tests
 			item.Name = "Land Properties";
 			item.Level = 1;
 			menu.Tag = item;
-			WithDialogs(() => Call(view, "tsDelete_Click"));
+			WithDialogs(() => Call(view, "tsDelete_Click", null, EventArgs.Empty));
 			Assert.DoesNotContain("Land Properties", AccountList());
 			Assert.Contains("Household", AccountList());
 		}
@@ -294,8 +245,13 @@ namespace NorlaLia.Tests
 			UCBranchNew branchNew = new UCBranchNew();
 			ComboBox cbBank = Get<ComboBox>(branchNew, "cbBank");
 			cbBank.SelectedIndex = cbBank.Items.IndexOf("City Bank");
-			Get<TextBox>(branchNew, "tbName").Text = "Banani Branch";
-			Assert.True(branchNew.SaveBranch());
+			bool saved = false;
+			WithDialogs(() => saved = branchNew.SaveBranch(), f =>
+			{
+				((TextBox)f.Controls["tbName"]).Text = "Banani Branch";
+				((Button)f.Controls["btnSave"]).PerformClick();
+			});
+			Assert.True(saved);
 
 			UCBranchBrowse browse = (UCBranchBrowse)Shown;
 			ComboBox cb = Get<ComboBox>(browse, "cbBank");

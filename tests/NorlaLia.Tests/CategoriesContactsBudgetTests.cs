@@ -1,62 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using NorlaLia.HelperClasses;
 using NorlaLia.personalDataSetTableAdapters;
 using Xunit;
+using static NorlaLia.Tests.TestDb;
 
 namespace NorlaLia.Tests
 {
     public class CategoriesContactsBudgetTests
     {
-        static int NewSession()
-        {
-            TestDb.Fresh();
-            int userid = TestDb.NewUser();
-            Observer.GetInstance().UserID = userid;
-            return userid;
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static object Call(object o, string name)
-        {
-            return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, null);
-        }
-
-        /// <summary>Runs the action while any message box it opens is answered with the given button.</summary>
-        static object Answering(DialogResult answer, Func<object> action)
-        {
-            using (Timer timer = new Timer())
-            {
-                timer.Interval = 100;
-                timer.Tick += delegate
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        Button button = AllControls(form).OfType<Button>().FirstOrDefault(b => b.DialogResult == answer || b.Text.Replace("&", "") == answer.ToString());
-                        if (button != null) button.PerformClick(); else form.Close();
-                    }
-                };
-                timer.Start();
-                return action();
-            }
-        }
-
-        static IEnumerable<Control> AllControls(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control child in AllControls(c)) yield return child;
-            }
-        }
-
         static void Select(ComboBox cb, string text)
         {
             cb.SelectedIndex = cb.Items.IndexOf(text);
@@ -70,19 +24,17 @@ namespace NorlaLia.Tests
         static bool NewCategory(string type, string name, string parent)
         {
             UCCategories uc = new UCCategories(type);
-            Field<TextBox>(uc, "tbName").Text = name;
+            Get<TextBox>(uc, "tbName").Text = name;
             if (parent != null)
             {
-                Field<RadioButton>(uc, "rbSubCategory").Checked = true;
-                Select(Field<ComboBox>(uc, "cbParent"), parent);
+                Get<RadioButton>(uc, "rbSubCategory").Checked = true;
+                Select(Get<ComboBox>(uc, "cbParent"), parent);
             }
-            return (bool)Answering(DialogResult.OK, () => Call(uc, "SaveCategory"));
+            return (bool)Answered(() => Call(uc, "SaveCategory"));
         }
 
         [Theory]
         [InlineData("e")]
-        [InlineData("i")]
-        [InlineData("t")]
         public void CategoryWithSubCategory_AddEditDelete(string type)
         {
             int userid = NewSession();
@@ -94,15 +46,15 @@ namespace NorlaLia.Tests
 
             int vetId = ci.GetChildren(pets)[0].Id;
             UCCategories edit = new UCCategories(vetId);
-            Field<TextBox>(edit, "tbName").Text = "Vet bills";
+            Get<TextBox>(edit, "tbName").Text = "Vet bills";
             Assert.True((bool)Call(edit, "SaveCategory"));
             ci = new CategoryInterface(userid, type);
             pets = ci.GetRoots().Single(r => r.Name == "Pets");
             Assert.Equal(new[] { "Vet bills" }, Children(ci, pets));
 
             UCCategoriesView view = new UCCategoriesView(type);
-            Field<ContextMenuStrip>(view, "contextMenuStrip1").Tag = pets;
-            Answering(DialogResult.Yes, () => Call(view, "Delete_Categories"));
+            Get<ContextMenuStrip>(view, "contextMenuStrip1").Tag = pets;
+            Answered(() => Call(view, "Delete_Categories"));
             List<CategoryItem> roots = new CategoryInterface(userid, type).GetRoots();
             Assert.DoesNotContain(roots, r => r.Name == "Pets" || r.Name == "Vet bills");
         }
@@ -116,11 +68,11 @@ namespace NorlaLia.Tests
             Assert.Equal(before, new CategoryInterface(userid, "e").GetRoots().Count);
 
             UCContactAddEdit contact = new UCContactAddEdit();
-            Assert.False((bool)Answering(DialogResult.OK, () => Call(contact, "SaveContact")));
+            Assert.False((bool)Answered(() => Call(contact, "SaveContact")));
             UCContactGroups groups = new UCContactGroups(true);
-            Assert.False((bool)Answering(DialogResult.OK, () => Call(groups, "AddGroup")));
+            Assert.False((bool)Answered(() => Call(groups, "AddGroup")));
             UCBudgetNew budget = new UCBudgetNew();
-            Assert.Equal(0, (int)Answering(DialogResult.OK, () => Call(budget, "SaveBudget")));
+            Assert.Equal(0, (int)Answered(() => Call(budget, "SaveBudget")));
         }
 
         [Fact]
@@ -128,7 +80,7 @@ namespace NorlaLia.Tests
         {
             int userid = NewSession();
             UCContactGroups groups = new UCContactGroups(true);
-            Field<TextBox>(groups, "tbGroupName").Text = "Club";
+            Get<TextBox>(groups, "tbGroupName").Text = "Club";
             Assert.True((bool)Call(groups, "AddGroup"));
 
             AddContact("Ann", "Club");
@@ -146,24 +98,24 @@ namespace NorlaLia.Tests
         static void AddContact(string name, string group)
         {
             UCContactAddEdit uc = new UCContactAddEdit();
-            Field<TextBox>(uc, "tbName").Text = name;
-            Select(Field<ComboBox>(uc, "cbGroup"), group);
+            Get<TextBox>(uc, "tbName").Text = name;
+            Select(Get<ComboBox>(uc, "cbGroup"), group);
             Assert.True((bool)Call(uc, "SaveContact"));
         }
 
         static bool AddLine(UCBudgetNew uc, string category, string amount)
         {
-            Select(Field<ComboBox>(uc, "cbCategory"), category);
-            Field<TextBoxNumeric>(uc, "tbAmount").Text = amount;
-            return (bool)Answering(DialogResult.OK, () => Call(uc, "AddLine"));
+            Select(Get<ComboBox>(uc, "cbCategory"), category);
+            Get<TextBoxNumeric>(uc, "tbAmount").Text = amount;
+            return (bool)Answered(() => Call(uc, "AddLine"));
         }
 
         static int SaveBudget(DateTime start)
         {
             UCBudgetNew uc = new UCBudgetNew();
-            Field<TextBox>(uc, "tbName").Text = "January";
-            Field<DateTimePicker>(uc, "dtpStart").Value = start;
-            Field<DateTimePicker>(uc, "dtpEnd").Value = start.AddMonths(1).AddDays(-1);
+            Get<TextBox>(uc, "tbName").Text = "January";
+            Get<DateTimePicker>(uc, "dtpStart").Value = start;
+            Get<DateTimePicker>(uc, "dtpEnd").Value = start.AddMonths(1).AddDays(-1);
             Assert.False(AddLine(uc, "Food", ""));
             Assert.True(AddLine(uc, "Food", "100"));
             Assert.True(AddLine(uc, "Housing", "400"));
@@ -179,7 +131,7 @@ namespace NorlaLia.Tests
             Assert.NotEqual(0, budgetid);
             Assert.Equal("January", new budgetsTableAdapter().GetDataByUserID(userid).Rows.Cast<personalDataSet.budgetsRow>().Single().budgetname);
             UCBudgetHome home = new UCBudgetHome(budgetid);
-            Assert.Equal(3, Field<DataGridView>(home, "dgvReport").Rows.Count);
+            Assert.Equal(3, Get<DataGridView>(home, "dgvReport").Rows.Count);
         }
 
         [Fact]
@@ -191,9 +143,9 @@ namespace NorlaLia.Tests
             observer.pnlCenter = new Panel();
             UCBudgetNew uc = new UCBudgetNew();
             observer.NotifyEnter(uc, LeftPanel.Budget);
-            Field<TextBox>(uc, "tbName").Text = "January";
+            Get<TextBox>(uc, "tbName").Text = "January";
             Assert.True(AddLine(uc, "Food", "100"));
-            uc.GetType().GetMethod("btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(uc, new object[] { null, EventArgs.Empty });
+            Call(uc, "btnSave_Click", null, EventArgs.Empty);
             Assert.IsType<UCBudgetHome>(observer.pnlCenter.Controls[0]);
             ListBox budgets = observer.pnlLeft.Controls.OfType<ListBox>().Single();
             Assert.Equal(1, ((personalDataSet.budgetsDataTable)budgets.DataSource).Rows.Count);

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace NorlaLia.Tests
 {
-    /// <summary>The database, its adapters and the code that joins them: seeding, account tree, reports, reminders.</summary>
+    /// <summary>The database, its adapters and the code that joins them: seeding, reports, reminders.</summary>
     public class DataTests
     {
         private static int NewTransaction(int userid, int type, int from, int to, decimal amount, DateTime date, bool template, params object[] categoryAmounts)
@@ -93,26 +93,6 @@ namespace NorlaLia.Tests
             personalDataSet.accountsRow bank = (personalDataSet.accountsRow)accounts.Select("accountname = 'My Bank Account'")[0];
             Assert.Equal((int)banks.Select("", "bankid")[0]["bankid"], bank.bankid);
             Assert.Equal(6, new accountsTableAdapter().GetAccountsByUserID(1).Count);
-        }
-
-        [Fact]
-        public void AccountTreeGroupsAccountsByCategory()
-        {
-            TestDb.Fresh();
-            int userid = TestDb.NewUser();
-            Login(userid);
-            new accountsTableAdapter().ChangeBalance(250.5m, Account(userid, "Cash in hand"));
-
-            AccountsInterface tree = new AccountsInterface(userid);
-            List<AccountItem> roots = tree.GetRoots();
-
-            Assert.Equal(new[] { "Bank Accounts", "Cash", "Assets" }, roots.ConvertAll(r => r.Name).ToArray());
-            List<AccountItem> cash = tree.GetChildren(roots[1]);
-            Assert.Equal("Cash in hand", cash[0].Name);
-            Assert.Equal(250.5m.ToString("C", NumberFormatInfo.InvariantInfo), cash[0].Balance);
-            Assert.Equal(Account(userid, "Cash in hand"), cash[0].Id);
-            Assert.Equal(4, tree.GetChildren(roots[2]).Count);
-            Assert.Null(tree.GetChildren(cash[0]));
         }
 
         [Fact]

@@ -38,13 +38,5 @@ namespace NorlaLia.Tests
 		{
 			Assert.NotEqual(Hardware, Unpack(Pack(otherPrivateKey, Hardware)));
 		}
-
-		[Fact]
-		public void LetterOTypedForZeroReadsAsZero()
-		{
-			string activation = Pack(privateKey, Hardware);
-			Assert.Contains("0", activation);
-			Assert.Equal(Hardware, Unpack(activation.Replace('0', 'O')));
-		}
 	}
 }

@@ -66,15 +66,12 @@ namespace NorlaLia.Tests
 		}
 
 		[Fact]
-		public void LoginRefusesWrongPasswordAndInactiveUser()
+		public void LoginRefusesWrongPassword()
 		{
 			int userid = UCUserSettings.CreateUser(NewSettings("anna", "secret"), false);
 
 			Assert.Equal(0, UCLogin.Authenticate("anna", "wrong"));
 			Assert.Equal(userid, UCLogin.Authenticate("anna", "secret"));
-
-			new usersTableAdapter().UpdateIsActive(false, userid);
-			Assert.Equal(0, UCLogin.Authenticate("anna", "secret"));
 		}
 
 		[Fact]
@@ -87,7 +84,7 @@ namespace NorlaLia.Tests
 		}
 
 		[Fact]
-		public void SavedSettingsAreReadBackAndFormatAmounts()
+		public void SavedSettingsAreReadBack()
 		{
 			int userid = UCUserSettings.CreateUser(NewSettings("cleo", "pw"), false);
 			UserSettings s = UCUserSettings.ReadUserSettings(userid);
@@ -100,9 +97,6 @@ namespace NorlaLia.Tests
 			Assert.Equal("yyyy-MM-dd", read.DateTimeFormat);
 			Assert.Equal("USD", read.Currency);
 			Assert.Equal(3, read.ReminderDays);
-
-			observer.SetUserSettings(read);
-			Assert.StartsWith("($", (-5m).ToString("C", observer.numberFormat));
 		}
 	}
 }

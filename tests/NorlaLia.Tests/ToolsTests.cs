@@ -18,16 +18,10 @@ namespace NorlaLia.Tests
 			TestDb.Fresh();
 		}
 
-		int AddUser(string name, string password)
-		{
-			users.Insert(name, NorlaLiaCrypto.GetHashedActivationCode(password), "", "", DateTime.Today, false, true, 0, "", false);
-			return users.GetMaxUserID().Value;
-		}
-
 		[Fact]
 		public void PasswordChangeRefusesWrongOldPasswordAndMismatch()
 		{
-			int id = AddUser("ann", "old");
+			int id = TestDb.NewUser("ann", "old");
 			Assert.NotNull(UCChangePassword.ChangePassword(id, "wrong", "new", "new"));
 			Assert.NotNull(UCChangePassword.ChangePassword(id, "old", "new", "other"));
 			Assert.Equal(id, UCLogin.Authenticate("ann", "old"));
@@ -40,7 +34,7 @@ namespace NorlaLia.Tests
 		[Fact]
 		public void DeactivatedOrDeletedUserCannotLogIn()
 		{
-			int id = AddUser("bob", "pw");
+			int id = TestDb.NewUser("bob", "pw");
 			users.UpdateIsActive(false, id);
 			Assert.Equal(0, UCLogin.Authenticate("bob", "pw"));
 			users.UpdateIsActive(true, id);
@@ -61,47 +55,21 @@ namespace NorlaLia.Tests
 		static List<string> AnswerDialogs(string saveAs, Action run)
 		{
 			List<string> captions = new List<string>();
-			Timer timer = new Timer();
-			timer.Interval = 200;
-			timer.Tick += delegate
+			TestDb.WithDialogs(run, form =>
 			{
-				foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+				ComboBox fileName = TestDb.AllControls(form).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+				if (fileName != null)
 				{
-					ComboBox fileName = All(form).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-					if (fileName != null)
-					{
-						fileName.Text = saveAs;
-						All(form).OfType<Button>().First(b => b.Text == "Save").PerformClick();
-					}
-					else if (form.Modal)
-					{
-						captions.Add(form.Text);
-						form.Close();
-					}
+					fileName.Text = saveAs;
+					TestDb.AllControls(form).OfType<Button>().First(b => b.Text == "Save").PerformClick();
 				}
-			};
-			timer.Start();
-			try
-			{
-				run();
-			}
-			finally
-			{
-				timer.Stop();
-			}
+				else
+				{
+					captions.Add(form.Text);
+					form.Close();
+				}
+			});
 			return captions;
-		}
-
-		static IEnumerable<Control> All(Control parent)
-		{
-			foreach (Control child in parent.Controls)
-			{
-				yield return child;
-				foreach (Control c in All(child))
-				{
-					yield return c;
-				}
-			}
 		}
 
 		/// <summary>BackupRestore works on the files beside the program (Application.StartupPath, here the test host's folder).</summary>

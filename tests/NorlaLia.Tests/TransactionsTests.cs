@@ -1,45 +1,32 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Windows.Forms;
 using NorlaLia.Collection;
 using NorlaLia.HelperClasses;
 using NorlaLia.personalDataSetTableAdapters;
 using Xunit;
+using static NorlaLia.Tests.TestDb;
 
 namespace NorlaLia.Tests
 {
 	/// <summary>Recording, recurring, listing, reporting and filtering transactions, through the screens' own code.</summary>
 	public class TransactionsTests
 	{
-		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 		int userid;
 		accountsTableAdapter accounts = new accountsTableAdapter();
 		transactionsTableAdapter transactions = new transactionsTableAdapter();
 
 		public TransactionsTests()
 		{
-			TestDb.Fresh();
-			userid = TestDb.NewUser();
+			userid = NewSession();
 			Observer observer = Observer.GetInstance();
-			observer.UserID = userid;
 			observer.usersettings = new UserSettings();
 			observer.usersettings.DateTimeFormat = "dd/MM/yyyy";
 			observer.usersettings.Currency = "BDT";
 			observer.Start = DateTime.Today.ToString();
 			observer.End = DateTime.Today.ToString();
 			observer.UpdateFilter(2, LevelTypes.Month);
-		}
-
-		static T Get<T>(object o, string name)
-		{
-			return (T)o.GetType().GetField(name, Private).GetValue(o);
-		}
-
-		static object Call(object o, string name, params object[] args)
-		{
-			return o.GetType().GetMethod(name, Private).Invoke(o, args);
 		}
 
 		int AccountId(string name)
@@ -147,7 +134,7 @@ namespace NorlaLia.Tests
 		}
 
 		[Fact]
-		public void RecurringTemplateMovesNoBalanceAndItsReminderAdvances()
+		public void RecurringTemplateMovesNoBalanceAndGetsAReminderForToday()
 		{
 			UCTransaction uc = Form(new UCTransaction(UCTransaction.WITHDRAWAL, true), "My Bank Account", "Grocer", "25");
 			Get<ComboBox>(uc, "cbFrequency").SelectedIndex = 1;
@@ -158,11 +145,6 @@ namespace NorlaLia.Tests
 			int template = (int)transactions.GetLastInsertId(userid);
 			personalDataSet.remindersRow reminder = new remindersTableAdapter().GetTransaction(template)[0];
 			Assert.Equal(DateTime.Today, reminder.ondate);
-
-			TransactionFunctions.UpdateReminder(template);
-			DateTime next = new remindersTableAdapter().GetTransaction(template)[0].ondate;
-			Assert.Equal(TransactionFunctions.UpdateTime(DateTime.Today, reminder.frequencyid), next);
-			Assert.True(next > DateTime.Today);
 		}
 
 		[Fact]

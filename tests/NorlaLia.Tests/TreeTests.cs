@@ -16,9 +16,7 @@ namespace NorlaLia.Tests
 
 		public TreeTests()
 		{
-			TestDb.Fresh();
-			userid = TestDb.NewUser();
-			observer.UserID = userid;
+			userid = TestDb.NewSession();
 			observer.SetUserSettings(new UserSettings());
 		}
 
