@@ -135,7 +135,7 @@ namespace NorlaLia
 
             if (creditdetails != null)
             {
-                tbCreditLimit.Text = creditdetails.creditlimit.ToString("C", observer.numberFormat);
+                tbCreditLimit.Text = creditdetails.creditlimit.ToString("#0.00");
                 dtpStatement.Value = creditdetails.statementdate.Date;
                 dtpPaymentDue.Value = creditdetails.paymentduedate.Date;
             }
@@ -344,7 +344,7 @@ namespace NorlaLia
                 taAccounts.Update(account);
                 if (creditdetails != null)
                 {
-                    creditdetails.creditlimit = Decimal.Parse(this.tbCreditLimit.Text, System.Globalization.NumberStyles.Currency, observer.numberFormat);
+                    creditdetails.creditlimit = Decimal.Parse(this.tbCreditLimit.Text);
                     creditdetails.statementdate = this.dtpStatement.Value.Date;
                     creditdetails.paymentduedate = this.dtpPaymentDue.Value.Date;
                     taCreditCard.Update(creditdetails);

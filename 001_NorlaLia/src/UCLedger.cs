@@ -559,7 +559,7 @@ namespace NorlaLia
 
 				SaveFileDialog sfd = new SaveFileDialog();
 				sfd.InitialDirectory = Application.StartupPath + "/" + Resources.ReportPath + "/";
-				sfd.Filter = "Web pages (*.html)|*html";
+				sfd.Filter = "Web pages (*.html)|*.html";
 				sfd.Title = "Saving Transactions";
 				if (sfd.ShowDialog() == DialogResult.OK)
 				{

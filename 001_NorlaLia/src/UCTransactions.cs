@@ -1443,7 +1443,7 @@ namespace NorlaLia
         {
             var sfd = new SaveFileDialog();
             sfd.InitialDirectory = Application.StartupPath + "/" + Properties.Resources.ReportPath + "/";
-            sfd.Filter = "Web pages (*.html)|*html";
+            sfd.Filter = "Web pages (*.html)|*.html";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 string path = sfd.FileName;
@@ -1541,7 +1541,7 @@ namespace NorlaLia
         {
             var sfd = new SaveFileDialog();
             sfd.InitialDirectory = Application.StartupPath + "/" + Properties.Resources.ReportPath + "/";
-            sfd.Filter = "Web pages (*.html)|*html";
+            sfd.Filter = "Web pages (*.html)|*.html";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 string path = sfd.FileName;

@@ -129,7 +129,7 @@ namespace NorlaLia.Tests
 		}
 
 		[Fact]
-		public void CreditCardIsStoredNegativeAndAnEditKeepsIt()
+		public void CreditCardIsStoredNegativeAndAnEditChangesItsLimit()
 		{
 			UCCreditCards card = new UCCreditCards();
 			Get<TextBox>(card, "tbAccountName").Text = "Visa";
@@ -140,13 +140,18 @@ namespace NorlaLia.Tests
 			Assert.Equal(-250m, row.balance);
 			Assert.Equal(1000m, new creditcardsTableAdapter().GetDataByAccountID(row.accountid)[0].creditlimit);
 
+			// A symbol the running culture doesn't know; the limit is edited as the box does on leaving it.
+			observer.numberFormat.CurrencySymbol = "Tk";
 			UCCreditCards edit = new UCCreditCards(row.accountid);
 			Get<TextBox>(edit, "tbAccountName").Text = "Visa Gold";
+			TextBoxNumeric limit = Get<TextBoxNumeric>(edit, "tbCreditLimit");
+			limit.Text = limit.Text.Replace("1", "2");
+			Call(limit, "Reformat", null, EventArgs.Empty);
 			List<string> dialogs = WithDialogs(() => Call(edit, "button1_Click", null, EventArgs.Empty));
 			Assert.Equal(new[] { "Update Succesfull" }, dialogs.ToArray());
 			row = Account("Visa Gold");
 			Assert.Equal(-250m, row.balance);
-			Assert.Equal(1000m, new creditcardsTableAdapter().GetDataByAccountID(row.accountid)[0].creditlimit);
+			Assert.Equal(2000m, new creditcardsTableAdapter().GetDataByAccountID(row.accountid)[0].creditlimit);
 		}
 
 		[Fact]
