@@ -989,7 +989,7 @@ namespace NorlaLia
         }
         private personalDataSet.accountsDataTable LoadOtherAccounts()
         {
-            return (personalDataSet.accountsDataTable)(acc_adapter.GetOtherAccounts(observer.UserID));
+            return (personalDataSet.accountsDataTable)(acc_adapter.GetContactAccounts(observer.UserID));
         }
 
         private void rbWithdraw_CheckedChanged(object sender, EventArgs e)

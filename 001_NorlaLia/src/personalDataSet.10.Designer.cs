@@ -375,16 +375,6 @@ namespace NorlaLia {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsreminderidNull() {
-                return this.IsNull(this.tableReminders.reminderidColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetreminderidNull() {
-                this[this.tableReminders.reminderidColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstitleNull() {
                 return this.IsNull(this.tableReminders.titleColumn);
             }
@@ -599,16 +589,6 @@ namespace NorlaLia {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsbudgetnameNull() {
-                return this.IsNull(this.tablebudgets.budgetnameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetbudgetnameNull() {
-                this[this.tablebudgets.budgetnameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsdescriptionNull() {
                 return this.IsNull(this.tablebudgets.descriptionColumn);
             }
@@ -809,16 +789,6 @@ namespace NorlaLia {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetcontactidNull() {
                 this[this.tablecontactgroups.contactidColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsgroupidNull() {
-                return this.IsNull(this.tablecontactgroups.groupidColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetgroupidNull() {
-                this[this.tablecontactgroups.groupidColumn] = global::System.Convert.DBNull;
             }
         }
         

@@ -633,8 +633,6 @@ namespace NorlaLia {
                 base.Columns.Add(this.columngroupid);
             }
 
-            public contactgroupsRow NewcontactgroupsRow() { return ((contactgroupsRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new contactgroupsRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(contactgroupsRow); }
@@ -666,8 +664,6 @@ namespace NorlaLia {
                     this.contactgroupsRowDeleting(this, new contactgroupsRowChangeEvent(((contactgroupsRow)(e.Row)), e.Action));
                 }
             }
-
-            public void RemovecontactgroupsRow(contactgroupsRow row) { this.Rows.Remove(row); }
 
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();

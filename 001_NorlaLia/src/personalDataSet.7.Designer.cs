@@ -117,8 +117,6 @@ namespace NorlaLia {
                 this.columndescription.MaxLength = 255;
             }
 
-            public accountcategoriesRow NewaccountcategoriesRow() { return ((accountcategoriesRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new accountcategoriesRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(accountcategoriesRow); }
@@ -151,7 +149,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemoveaccountcategoriesRow(accountcategoriesRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -235,8 +232,6 @@ namespace NorlaLia {
                 return rowaccountsRow;
             }
 
-            public accountsRow FindByaccountid(int accountid) { return ((accountsRow)(this.Rows.Find(new object[] { accountid }))); }
-
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
 
             public override global::System.Data.DataTable Clone() {
@@ -299,8 +294,6 @@ namespace NorlaLia {
                 this.columnaccountno.MaxLength = 255;
             }
 
-            public accountsRow NewaccountsRow() { return ((accountsRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new accountsRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(accountsRow); }
@@ -333,7 +326,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemoveaccountsRow(accountsRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -405,8 +397,6 @@ namespace NorlaLia {
                 return rowbanksRow;
             }
 
-            public banksRow FindBybankid(int bankid) { return ((banksRow)(this.Rows.Find(new object[] { bankid }))); }
-
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
 
             public override global::System.Data.DataTable Clone() {
@@ -453,8 +443,6 @@ namespace NorlaLia {
                 this.columncountry.MaxLength = 255;
             }
 
-            public banksRow NewbanksRow() { return ((banksRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new banksRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(banksRow); }
@@ -487,7 +475,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovebanksRow(banksRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -565,8 +552,6 @@ namespace NorlaLia {
                 return rowbranchesRow;
             }
 
-            public branchesRow FindBybranchid(int branchid) { return ((branchesRow)(this.Rows.Find(new object[] { branchid }))); }
-
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
 
             public override global::System.Data.DataTable Clone() {
@@ -624,8 +609,6 @@ namespace NorlaLia {
                 this.columnbranchname.MaxLength = 255;
             }
 
-            public branchesRow NewbranchesRow() { return ((branchesRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new branchesRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(branchesRow); }
@@ -658,7 +641,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovebranchesRow(branchesRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -726,8 +708,6 @@ namespace NorlaLia {
                 return rowfrequencyRow;
             }
 
-            public frequencyRow FindByfrequencyid(int frequencyid) { return ((frequencyRow)(this.Rows.Find(new object[] { frequencyid }))); }
-
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
 
             public override global::System.Data.DataTable Clone() {
@@ -765,8 +745,6 @@ namespace NorlaLia {
                 this.columntype.MaxLength = 255;
             }
 
-            public frequencyRow NewfrequencyRow() { return ((frequencyRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new frequencyRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(frequencyRow); }
@@ -799,7 +777,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovefrequencyRow(frequencyRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -899,8 +876,6 @@ namespace NorlaLia {
                 return rowtransactionsRow;
             }
 
-            public transactionsRow FindBytransactionid(int transactionid) { return ((transactionsRow)(this.Rows.Find(new object[] { transactionid }))); }
-
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
 
             public override global::System.Data.DataTable Clone() {
@@ -988,8 +963,6 @@ namespace NorlaLia {
                 this.columndescription.MaxLength = 255;
             }
 
-            public transactionsRow NewtransactionsRow() { return ((transactionsRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new transactionsRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(transactionsRow); }
@@ -1022,7 +995,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovetransactionsRow(transactionsRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -1163,8 +1135,6 @@ namespace NorlaLia {
                 this.columnanswer.MaxLength = 255;
             }
 
-            public usersRow NewusersRow() { return ((usersRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new usersRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(usersRow); }
@@ -1197,7 +1167,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemoveusersRow(usersRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -1300,8 +1269,6 @@ namespace NorlaLia {
                 this.Rows.Add(rowcontactsRow);
                 return rowcontactsRow;
             }
-
-            public contactsRow FindBycontactid(int contactid) { return ((contactsRow)(this.Rows.Find(new object[] { contactid }))); }
 
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
 
@@ -1411,8 +1378,6 @@ namespace NorlaLia {
                 this.columnbusinessmobile.MaxLength = 255;
             }
 
-            public contactsRow NewcontactsRow() { return ((contactsRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new contactsRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(contactsRow); }
@@ -1445,7 +1410,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovecontactsRow(contactsRow row) { this.Rows.Remove(row); }
         }
     }
 }

@@ -72,8 +72,6 @@ namespace NorlaLia {
                 return rowsplitsRow;
             }
 
-            public splitsRow FindBysplitid(int splitid) { return ((splitsRow)(this.Rows.Find(new object[] { splitid }))); }
-
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
 
             public override global::System.Data.DataTable Clone() {
@@ -111,8 +109,6 @@ namespace NorlaLia {
                 this.columndescription.MaxLength = 255;
             }
 
-            public splitsRow NewsplitsRow() { return ((splitsRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new splitsRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(splitsRow); }
@@ -145,7 +141,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovesplitsRow(splitsRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -221,8 +216,6 @@ namespace NorlaLia {
                 return rowremindersRow;
             }
 
-            public remindersRow FindByreminderid(int reminderid) { return ((remindersRow)(this.Rows.Find(new object[] { reminderid }))); }
-
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
 
             public override global::System.Data.DataTable Clone() {
@@ -273,8 +266,6 @@ namespace NorlaLia {
                 this.columncomment.MaxLength = 255;
             }
 
-            public remindersRow NewremindersRow() { return ((remindersRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new remindersRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(remindersRow); }
@@ -307,7 +298,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemoveremindersRow(remindersRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -416,8 +406,6 @@ namespace NorlaLia {
                 base.Columns.Add(this.columntransactiondate);
             }
 
-            public TransactionFilterRow NewTransactionFilterRow() { return ((TransactionFilterRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new TransactionFilterRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(TransactionFilterRow); }
@@ -450,7 +438,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemoveTransactionFilterRow(TransactionFilterRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -581,8 +568,6 @@ namespace NorlaLia {
                 this.columncomment.MaxLength = 255;
             }
 
-            public RemindersRow NewRemindersRow() { return ((RemindersRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new RemindersRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(RemindersRow); }
@@ -615,7 +600,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemoveRemindersRow(RemindersRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -687,8 +671,6 @@ namespace NorlaLia {
                 return rowbudgetsRow;
             }
 
-            public budgetsRow FindBybudgetid(int budgetid) { return ((budgetsRow)(this.Rows.Find(new object[] { budgetid }))); }
-
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
 
             public override global::System.Data.DataTable Clone() {
@@ -733,8 +715,6 @@ namespace NorlaLia {
                 this.columndescription.MaxLength = 255;
             }
 
-            public budgetsRow NewbudgetsRow() { return ((budgetsRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new budgetsRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(budgetsRow); }
@@ -767,7 +747,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovebudgetsRow(budgetsRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -833,8 +812,6 @@ namespace NorlaLia {
                 return rowgroupsRow;
             }
 
-            public groupsRow FindBygroupid(int groupid) { return ((groupsRow)(this.Rows.Find(new object[] { groupid }))); }
-
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
 
             public override global::System.Data.DataTable Clone() {
@@ -870,8 +847,6 @@ namespace NorlaLia {
                 this.columncolor.MaxLength = 255;
             }
 
-            public groupsRow NewgroupsRow() { return ((groupsRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new groupsRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(groupsRow); }
@@ -904,7 +879,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovegroupsRow(groupsRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -1018,8 +992,6 @@ namespace NorlaLia {
                 this.columntype.MaxLength = 255;
             }
 
-            public categoriesRow NewcategoriesRow() { return ((categoriesRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new categoriesRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(categoriesRow); }
@@ -1052,7 +1024,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovecategoriesRow(categoriesRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -1158,8 +1129,6 @@ namespace NorlaLia {
                 this.columncategoryname.MaxLength = 255;
             }
 
-            public BudgetReportRow NewBudgetReportRow() { return ((BudgetReportRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new BudgetReportRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(BudgetReportRow); }
@@ -1192,7 +1161,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemoveBudgetReportRow(BudgetReportRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -1262,8 +1230,6 @@ namespace NorlaLia {
                 return rowbudgetdataRow;
             }
 
-            public budgetdataRow FindBybudgetdataid(int budgetdataid) { return ((budgetdataRow)(this.Rows.Find(new object[] { budgetdataid }))); }
-
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
 
             public override global::System.Data.DataTable Clone() {
@@ -1304,8 +1270,6 @@ namespace NorlaLia {
                 this.columntype.MaxLength = 255;
             }
 
-            public budgetdataRow NewbudgetdataRow() { return ((budgetdataRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new budgetdataRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(budgetdataRow); }
@@ -1338,7 +1302,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovebudgetdataRow(budgetdataRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -1452,8 +1415,6 @@ namespace NorlaLia {
                 this.columnprofession.MaxLength = 255;
             }
 
-            public usersettingsRow NewusersettingsRow() { return ((usersettingsRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new usersettingsRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(usersettingsRow); }
@@ -1486,7 +1447,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemoveusersettingsRow(usersettingsRow row) { this.Rows.Remove(row); }
         }
     }
 }

@@ -74,8 +74,6 @@ namespace NorlaLia {
                 return rowcurrenciesRow;
             }
 
-            public currenciesRow FindByalphacode(string alphacode) { return ((currenciesRow)(this.Rows.Find(new object[] { alphacode }))); }
-
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
 
             public override global::System.Data.DataTable Clone() {
@@ -119,8 +117,6 @@ namespace NorlaLia {
                 this.columnsymbol.MaxLength = 255;
             }
 
-            public currenciesRow NewcurrenciesRow() { return ((currenciesRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new currenciesRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(currenciesRow); }
@@ -153,7 +149,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovecurrenciesRow(currenciesRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -217,8 +212,6 @@ namespace NorlaLia {
                 return rowdatetimeformatsRow;
             }
 
-            public datetimeformatsRow FindByformatid(int formatid) { return ((datetimeformatsRow)(this.Rows.Find(new object[] { formatid }))); }
-
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
 
             public override global::System.Data.DataTable Clone() {
@@ -249,8 +242,6 @@ namespace NorlaLia {
                 this.columncode.MaxLength = 255;
                 this.columndisplaytext.MaxLength = 255;
             }
-
-            public datetimeformatsRow NewdatetimeformatsRow() { return ((datetimeformatsRow)(this.NewRow())); }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new datetimeformatsRow(builder); }
 
@@ -284,7 +275,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovedatetimeformatsRow(datetimeformatsRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -379,8 +369,6 @@ namespace NorlaLia {
                 this.columncategoryname.MaxLength = 255;
             }
 
-            public SplitsCategoriesRow NewSplitsCategoriesRow() { return ((SplitsCategoriesRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new SplitsCategoriesRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(SplitsCategoriesRow); }
@@ -413,7 +401,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemoveSplitsCategoriesRow(SplitsCategoriesRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -481,8 +468,6 @@ namespace NorlaLia {
                 return rowcreditcardsRow;
             }
 
-            public creditcardsRow FindBycardid(int cardid) { return ((creditcardsRow)(this.Rows.Find(new object[] { cardid }))); }
-
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
 
             public override global::System.Data.DataTable Clone() {
@@ -519,8 +504,6 @@ namespace NorlaLia {
                 this.columnreferenceno.MaxLength = 255;
             }
 
-            public creditcardsRow NewcreditcardsRow() { return ((creditcardsRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new creditcardsRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(creditcardsRow); }
@@ -553,7 +536,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovecreditcardsRow(creditcardsRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -656,8 +638,6 @@ namespace NorlaLia {
                 this.columndescription.MaxLength = 255;
             }
 
-            public smpaccategoriesRow NewsmpaccategoriesRow() { return ((smpaccategoriesRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new smpaccategoriesRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(smpaccategoriesRow); }
@@ -690,7 +670,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovesmpaccategoriesRow(smpaccategoriesRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -788,8 +767,6 @@ namespace NorlaLia {
                 this.columncolor.MaxLength = 255;
             }
 
-            public smpgroupsRow NewsmpgroupsRow() { return ((smpgroupsRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new smpgroupsRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(smpgroupsRow); }
@@ -822,7 +799,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovesmpgroupsRow(smpgroupsRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -925,8 +901,6 @@ namespace NorlaLia {
                 this.columndescription.MaxLength = 255;
             }
 
-            public smpsubcategoriesRow NewsmpsubcategoriesRow() { return ((smpsubcategoriesRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new smpsubcategoriesRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(smpsubcategoriesRow); }
@@ -959,7 +933,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovesmpsubcategoriesRow(smpsubcategoriesRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -1069,8 +1042,6 @@ namespace NorlaLia {
                 this.columndescription.MaxLength = 255;
             }
 
-            public smpbanksRow NewsmpbanksRow() { return ((smpbanksRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new smpbanksRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(smpbanksRow); }
@@ -1103,7 +1074,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovesmpbanksRow(smpbanksRow row) { this.Rows.Remove(row); }
         }
         
         /// <summary>
@@ -1195,8 +1165,6 @@ namespace NorlaLia {
                 this.columnbranchname.MaxLength = 255;
             }
 
-            public smpbranchesRow NewsmpbranchesRow() { return ((smpbranchesRow)(this.NewRow())); }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new smpbranchesRow(builder); }
 
             protected override global::System.Type GetRowType() { return typeof(smpbranchesRow); }
@@ -1229,7 +1197,6 @@ namespace NorlaLia {
                 }
             }
 
-            public void RemovesmpbranchesRow(smpbranchesRow row) { this.Rows.Remove(row); }
         }
     }
 }

@@ -31,9 +31,6 @@ namespace NorlaLia.personalDataSetTableAdapters
 
     public partial class accountsTableAdapter : TableAdapterBase
     {
-        private const string OwnAccounts = "SELECT * FROM accounts WHERE userid = ? AND contactid = 0 AND isdeleted = 0 ORDER BY accountname";
-        private const string ContactAccounts = "SELECT * FROM accounts WHERE userid = ? AND contactid <> 0 AND isdeleted = 0 ORDER BY accountname";
-
         private personalDataSet.accountsDataTable Get(string sql, params object[] values)
         {
             personalDataSet.accountsDataTable t = new personalDataSet.accountsDataTable();
@@ -68,12 +65,6 @@ namespace NorlaLia.personalDataSetTableAdapters
             return Get("SELECT accounts.* FROM accounts INNER JOIN accountcategories ON accounts.categoryid = accountcategories.categoryid WHERE accounts.userid = ? AND accountcategories.type = ? AND accounts.isdeleted = 0 AND accounts.isactive = 1 ORDER BY accounts.accountname", userid, type);
         }
 
-        /// <summary>The user's payee (contact) accounts.</summary>
-        public personalDataSet.accountsDataTable GetOtherAccounts(int userid)
-        {
-            return Get(ContactAccounts, userid);
-        }
-
         public int UpdateBalance(decimal balance, int accountid)
         {
             return Execute("UPDATE accounts SET balance = ? WHERE accountid = ?", balance, accountid);
@@ -103,12 +94,13 @@ namespace NorlaLia.personalDataSetTableAdapters
 
         public personalDataSet.accountsDataTable GetAccountsByUserID(int userid)
         {
-            return Get(OwnAccounts, userid);
+            return Get("SELECT * FROM accounts WHERE userid = ? AND contactid = 0 AND isdeleted = 0 ORDER BY accountname", userid);
         }
 
+        /// <summary>The user's payee (contact) accounts.</summary>
         public personalDataSet.accountsDataTable GetContactAccounts(int userid)
         {
-            return Get(ContactAccounts, userid);
+            return Get("SELECT * FROM accounts WHERE userid = ? AND contactid <> 0 AND isdeleted = 0 ORDER BY accountname", userid);
         }
 
         public string GetAccountNameByID(int accountid)
@@ -452,11 +444,6 @@ namespace NorlaLia.personalDataSetTableAdapters
             personalDataSet.remindersDataTable t = new personalDataSet.remindersDataTable();
             Fill(t, "SELECT * FROM reminders WHERE transactionid = ? AND isdelete = 0", transactionid);
             return t;
-        }
-
-        public personalDataSet.remindersDataTable GetTransaction(int transactionid)
-        {
-            return GetTransactionReminder(transactionid);
         }
 
         public int DeleteById(int reminderid)

@@ -90,7 +90,7 @@ namespace NorlaLia.Tests
             List<ContactItem> roots = ci.GetRoots();
             Assert.Equal(new[] { "Ann" }, ci.GetChildren(roots.Single(r => r.Name == "Club")).Select(c => c.Name));
             Assert.Equal(new[] { "Bob" }, ci.GetChildren(roots.Single(r => r.Name == "Family")).Select(c => c.Name));
-            personalDataSet.accountsDataTable payees = (personalDataSet.accountsDataTable)new accountsTableAdapter().GetOtherAccounts(userid);
+            personalDataSet.accountsDataTable payees = (personalDataSet.accountsDataTable)new accountsTableAdapter().GetContactAccounts(userid);
             Assert.Contains(payees.Rows.Cast<personalDataSet.accountsRow>(), p => p.accountname == "Ann");
             Assert.Contains(payees.Rows.Cast<personalDataSet.accountsRow>(), p => p.accountname == "Bob");
         }

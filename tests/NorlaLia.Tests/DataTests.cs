@@ -145,12 +145,12 @@ namespace NorlaLia.Tests
             reminders.Insert("Rent", new DateTime(2024, 1, 31), false, template, "", u, 5, 2); // 5: monthly
 
             TransactionFunctions.UpdateReminder(template);
-            personalDataSet.remindersRow row = reminders.GetTransaction(template)[0];
+            personalDataSet.remindersRow row = reminders.GetTransactionReminder(template)[0];
             Assert.Equal(new DateTime(2024, 2, 29), row.ondate);
             Assert.Equal(1, row.remaining);
 
             TransactionFunctions.UpdateReminder(template);
-            Assert.Equal(0, reminders.GetTransaction(template).Count);
+            Assert.Equal(0, reminders.GetTransactionReminder(template).Count);
             Assert.True(new transactionsTableAdapter().GetDataById(template)[0].isdelete);
         }
 
@@ -164,7 +164,7 @@ namespace NorlaLia.Tests
 
             TransactionFunctions.UpdateReminder(template);
 
-            personalDataSet.remindersRow row = new remindersTableAdapter().GetTransaction(template)[0];
+            personalDataSet.remindersRow row = new remindersTableAdapter().GetTransactionReminder(template)[0];
             Assert.Equal(new DateTime(2024, 1, 15), row.ondate);
             Assert.Equal(-1, row.remaining);
             Assert.False(new transactionsTableAdapter().GetDataById(template)[0].isdelete);

@@ -143,7 +143,7 @@ namespace NorlaLia.Tests
 
 			Assert.Equal(0m, Balance("My Bank Account"));
 			int template = (int)transactions.GetLastInsertId(userid);
-			personalDataSet.remindersRow reminder = new remindersTableAdapter().GetTransaction(template)[0];
+			personalDataSet.remindersRow reminder = new remindersTableAdapter().GetTransactionReminder(template)[0];
 			Assert.Equal(DateTime.Today, reminder.ondate);
 		}
 

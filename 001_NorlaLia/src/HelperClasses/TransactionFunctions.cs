@@ -44,7 +44,7 @@ namespace NorlaLia.HelperClasses
         public static void UpdateReminder(int transaction_id)
         {
             personalDataSetTableAdapters.remindersTableAdapter reminderTA = new personalDataSetTableAdapters.remindersTableAdapter();
-            personalDataSet.remindersRow r = (personalDataSet.remindersRow)reminderTA.GetTransaction(transaction_id).Rows[0];
+            personalDataSet.remindersRow r = (personalDataSet.remindersRow)reminderTA.GetTransactionReminder(transaction_id).Rows[0];
             r.ondate = UpdateTime(r.ondate, r.frequencyid);
             bool update = true;
             // A remaining count of -1 means the reminder repeats forever and is never counted
