@@ -47,12 +47,12 @@ namespace NorlaLia
             foreach (string s in files)
             {
                 FileInfo info = new FileInfo(s);
-                File.Copy(s, tempDIR + "/" + info.Name);
+                File.Copy(s, tempDIR + "/" + imgName + "/" + info.Name);
                 info = null;
             }
 
             string _fName = "Backup_" + DateTime.Now.Date.ToString("dd-MM-yyyy") + ".zip";
-            this.CreateZipFile(Application.StartupPath + "/" + tempDIR, _fName, temp);
+            this.CreateZipFile(Application.StartupPath + "/", _fName, temp);
 
             if (Directory.Exists(tempDIR))
             {
@@ -67,19 +67,21 @@ namespace NorlaLia
 
             if (d.ShowDialog() == DialogResult.OK)
             {
-                string zipFile = d.FileName + ".zip";
+                string zipFile = d.FileName;
                 string imgName = Resources.ContactImagePath;
 
-                ZipFile f = ZipFile.Create(Application.StartupPath + "/" + zipFile);
-                f.BeginUpdate();
+                using (ZipFile f = ZipFile.Create(zipFile))
+                {
+                    f.BeginUpdate();
 
-                f.Add("personal.mdb");
+                    f.Add("personal.mdb");
 
-                DirectoryInfo info = new DirectoryInfo(Application.StartupPath + "/" + imgName);
-                GetFilesToZip(info.GetFileSystemInfos(), f);
-                
-                f.CommitUpdate();
-                f.Close();
+                    DirectoryInfo info = new DirectoryInfo(Application.StartupPath + "/" + imgName);
+                    GetFilesToZip(info.GetFileSystemInfos(), f);
+
+                    f.CommitUpdate();
+                    f.Close();
+                }
             }
         }
 
@@ -90,12 +92,14 @@ namespace NorlaLia
         /// </summary>
         private void CreateZipFile(string zipFileStoragePath, string zipFileName, string fileToCompress)
         {
-            ZipFile f = ZipFile.Create(zipFileStoragePath + zipFileName);
-            f.BeginUpdate();
+            using (ZipFile f = ZipFile.Create(zipFileStoragePath + zipFileName))
+            {
+                f.BeginUpdate();
 
-            f.Add(fileToCompress);
-            f.CommitUpdate();
-            f.Close();
+                f.Add(fileToCompress);
+                f.CommitUpdate();
+                f.Close();
+            }
         }
 
         private bool CreateZipFile(string zipFileStoragePath, string zipFileName, FileInfo fileToZip)
@@ -121,13 +125,15 @@ namespace NorlaLia
             bool state = false;
             try
             {
-                ZipFile f = ZipFile.Create(zipFileStoragePath + zipFileName);
-                f.BeginUpdate();
+                using (ZipFile f = ZipFile.Create(zipFileStoragePath + zipFileName))
+                {
+                    f.BeginUpdate();
 
-                this.GetFilesToZip(fileSystemInfosToZip, f);
+                    this.GetFilesToZip(fileSystemInfosToZip, f);
 
-                f.CommitUpdate();
-                f.Close();
+                    f.CommitUpdate();
+                    f.Close();
+                }
                 state = true;
             }
             catch (Exception ex)

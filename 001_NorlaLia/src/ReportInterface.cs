@@ -169,8 +169,8 @@ namespace NorlaLia
 
         /// <summary>
         /// ORDER BY part for one level. Rows with the same level value must end up adjacent, or one
-        /// group is split into several. Category sorts by parentid first, matching the value
-        /// GetColumn selects.
+        /// group is split into several; a key beyond that value would split the next level's groups.
+        /// Category sorts by parentid, the value GetColumn selects.
         /// </summary>
         string GetOrder(LevelTypes level)
         {
@@ -186,7 +186,7 @@ namespace NorlaLia
                     return "transactions.toaccountid";
 
                 case LevelTypes.Category:
-                    return "categories.parentid, ABS(categories.parentid - categories.categoryid), categories.categoryid";
+                    return "categories.parentid";
 
                 case LevelTypes.SubCategory:
                     return "splits.categoryid";

@@ -30,7 +30,7 @@ namespace NorlaLia
             }
             catch (Exception e)
             {
-                return "Wrong Input. " + e.Message;
+                throw;
             }
 
         }
@@ -42,7 +42,7 @@ namespace NorlaLia
             }
             catch (Exception e)
             {
-                return "Wrong Input. " + e.Message;
+                throw;
             }
 
         }
@@ -65,13 +65,13 @@ namespace NorlaLia
 				hashProvider = null;
 				cryptoProvider.Key = byteHash;
 				cryptoProvider.Mode = CipherMode.ECB; //CBC, CFB
-				byteBuff=ASCIIEncoding.ASCII.GetBytes(strToEncrypt);				
+				byteBuff=Encoding.UTF8.GetBytes(strToEncrypt);				
 
 				return Convert.ToBase64String(cryptoProvider.CreateEncryptor().TransformFinalBlock(byteBuff, 0, byteBuff.Length));
 			}
 			catch(Exception ex)
 			{
-				return "Wrong Input. " + ex.Message;
+				throw new CryptographicException("Wrong Input. " + ex.Message, ex);
 			}
 		}
 
@@ -99,13 +99,13 @@ namespace NorlaLia
 				cryptoProvider.Mode = CipherMode.ECB;
 				byteBuff = Convert.FromBase64String(strEncrypted);
 
-				string strDecrypted = ASCIIEncoding.ASCII.GetString(cryptoProvider.CreateDecryptor().TransformFinalBlock(byteBuff, 0, byteBuff.Length));
+				string strDecrypted = Encoding.UTF8.GetString(cryptoProvider.CreateDecryptor().TransformFinalBlock(byteBuff, 0, byteBuff.Length));
 				cryptoProvider=null;
 				return strDecrypted;
 			}
 			catch(Exception ex)
 			{
-				return "Wrong Input. " + ex.Message;
+				throw new CryptographicException("Wrong Input. " + ex.Message, ex);
 			}
 
 		}

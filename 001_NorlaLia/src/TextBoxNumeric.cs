@@ -91,9 +91,9 @@ namespace NorlaLia
         }
     
         if (!valid) {
-            // Only one sign character is allowed, and only when the text holds neither "+" nor
-            // "-".
-            valid = ((keyData == Keys.Add || keyData == Keys.Subtract) && !(this.Text.Contains("+")) && !(this.Text.Contains("-")));
+            // Only one sign character is allowed, only when Sign is set and the text holds neither
+            // "+" nor "-".
+            valid = ((keyData == Keys.Add || keyData == Keys.Subtract) && this.sign == true && !(this.Text.Contains("+")) && !(this.Text.Contains("-")));
         }
     
         if (!valid) {
@@ -146,8 +146,9 @@ namespace NorlaLia
             return base.PreProcessMessage(ref msg);
         }
         /// <summary>
-        /// Text that does not parse becomes 0. With DecimalPoints 2, "1,234.5" becomes "1234.50",
-        /// because "#0.00" has no grouping. In integer mode an empty box becomes "0".
+        /// Text that does not parse becomes 0, and a number below MinValue becomes MinValue. With
+        /// DecimalPoints 2, "1,234.5" becomes "1234.50", because "#0.00" has no grouping. In integer
+        /// mode an empty box becomes "0".
         /// </summary>
         void Reformat(object sender, EventArgs e)
         {
@@ -164,6 +165,10 @@ namespace NorlaLia
                 {
                     d = new decimal(0);        
                 }
+                if (d < this.minValue)
+                {
+                    d = this.minValue;
+                }
 
                 string format = ("#0." + new string('0', this.DecimalPoints));
                 this.Text = d.ToString(format);
@@ -178,6 +183,10 @@ namespace NorlaLia
                 catch (Exception)
                 {
                     i = 0;
+                }
+                if (i < this.minValue)
+                {
+                    i = this.minValue;
                 }
 
                 this.Text = i.ToString("#0");

@@ -221,6 +221,11 @@ namespace NorlaLia
             {
                 // With no branch selected, the dialog gets the bank id as a string. A bank must be
                 // selected in either case.
+                if (cbBank.SelectedIndex < 0)
+                {
+                    MessageBox.Show(xct.GetErrorMessage(this.Name, "bank_branch_empty"), xct.GetErrorCaption(this.Name, "bank_branch_empty"));
+                    return;
+                }
                 frm = new frmBranch(bank_dataTable[cbBank.SelectedIndex].bankid.ToString());
             }
 
@@ -299,7 +304,7 @@ namespace NorlaLia
             int rowsAffected = 0;
             decimal updateBalance = 0;
 
-            decimal accountbalance = previousBalance;
+            decimal accountbalance = acc_dataTable[0].balance;
             updateBalance = accountbalance - previousBalance;
 
             if (updateBalance != 0)

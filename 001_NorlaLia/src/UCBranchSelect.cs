@@ -420,6 +420,10 @@ namespace NorlaLia
             init();
             categoryid = cat_id;
             bankid = bank_id;
+            // Next and New read the wizard state, so this constructor starts one from the category and bank.
+            newAccount = new NewAccount();
+            newAccount.CategoryID = cat_id;
+            newAccount.BankID = bank_id;
             LoadBranches(bank_id);
         }
 
@@ -458,8 +462,9 @@ namespace NorlaLia
                     WriteDescription(0);
                 }
             }
-            catch (System.Data.OleDb.OleDbException ex)
+            catch (System.Data.Common.DbException ex)
             {
+                btnNext.Enabled = false;
                 MessageBox.Show(ex.Message);
             }
         }
@@ -478,7 +483,9 @@ namespace NorlaLia
 
         private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            WriteDescription(lbBranch.SelectedIndex);
+            // Clearing the list raises this with no selection (-1), which has no row to show.
+            if (lbBranch.SelectedIndex > -1)
+                WriteDescription(lbBranch.SelectedIndex);
         }
 
         public int SelectedBranchID

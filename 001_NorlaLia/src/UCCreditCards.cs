@@ -86,7 +86,7 @@ namespace NorlaLia
                 account = dtAccounts[0];
 
             dtCreditCard = taCreditCard.GetDataByAccountID(account.accountid);
-            if (dtCreditCard != null)            
+            if (dtCreditCard.Rows.Count > 0)            
                 creditdetails = dtCreditCard[0];            
 
             LoadCardDetails();
@@ -296,21 +296,22 @@ namespace NorlaLia
         {
             if (DoValidation())
             {
+                bool saved;
                 if (account == null)
                 {
-                    AddCreditCard();
+                    saved = AddCreditCard();
                 }
                 else
                 {
-                    UpdateCreditCard();
+                    saved = UpdateCreditCard();
                 }
-                // Navigation back to the account list follows as soon as validation passes,
-                // whatever the save reported.
-                observer.NotifyEnter(new UCAccountView());
+                // Back to the account list only after a save; a failed one keeps the input on screen.
+                if (saved)
+                    observer.NotifyEnter(new UCAccountView());
             }
         }
 
-        private void UpdateCreditCard()
+        private bool UpdateCreditCard()
         {
             int bankid = 0, branchid = 0;
             if (cbBank.SelectedIndex > -1)
@@ -350,14 +351,16 @@ namespace NorlaLia
                     taCreditCard.Update(creditdetails);
                 }
                 MessageBox.Show("Your credit card account has been updated successfully", "Update Succesfull");
+                return true;
             }
             catch
             {
                 MessageBox.Show("Error occured while updating the credit card!", "Error");
+                return false;
             }
         }
 
-        private void AddCreditCard()
+        private bool AddCreditCard()
         {
             int bankid = 0, branchid = 0;
             if (cbBank.SelectedIndex > -1)
@@ -401,12 +404,14 @@ namespace NorlaLia
                 {
                     MessageBox.Show("Your credit card account has been created successfully", "Your new credit card !");
                 }
+                return true;
             }
             else
             {
                 MessageBox.Show("Error occured while creating the credit card account", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);                
                 tbAccountName.SelectAll();
                 tbAccountName.Focus();
+                return false;
             }
         }
 

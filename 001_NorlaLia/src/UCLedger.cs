@@ -698,7 +698,14 @@ namespace NorlaLia
 			if (tbNewName.Text != "")
 			{
 					accountsTableAdapter ta = new accountsTableAdapter();
-					ta.UpdateAccountName(tbNewName.Text, accountid);
+					// In amount mode (Tag set) the box holds the new balance; one that is no number keeps the dialog open.
+					decimal amount;
+					if (Tag == null)
+						ta.UpdateAccountName(tbNewName.Text, accountid);
+					else if (decimal.TryParse(tbNewName.Text, out amount))
+						ta.UpdateBalance(amount, accountid);
+					else
+						return;
 					DialogResult = DialogResult.OK;
 					Close();
 			}

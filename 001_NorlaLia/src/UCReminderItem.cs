@@ -235,7 +235,8 @@ namespace NorlaLia
         private void CreateTransactionToolTip()
         {
             string tip = "";
-            tip = "Create on " + transaction.transactiondate.ToString(observer.usersettings.DateTimeFormat) + "\n";
+            // Without user settings the date is short and the amount has no currency, as in SetReminderRow.
+            tip = "Create on " + (observer.usersettings != null ? transaction.transactiondate.ToString(observer.usersettings.DateTimeFormat) : transaction.transactiondate.ToShortDateString()) + "\n";
             // A remaining count of zero or less is shown as a reminder with no end.
             if (rr.remaining > 0)
             {
@@ -248,7 +249,7 @@ namespace NorlaLia
             frequencyTableAdapter fta = new frequencyTableAdapter();
             tip += "Frequency: " + fta.GetFrequencyName(rr.frequencyid) + "\n";
             tip += "Transaction Type: " + type + "\n";
-            tip += "Amount, " + observer.usersettings.Currency + "." + transaction.amount.ToString("#0.00") + "\n";
+            tip += "Amount, " + (observer.usersettings != null ? observer.usersettings.Currency + "." : "") + transaction.amount.ToString("#0.00") + "\n";
             tip += "From:" + from + "\n";
             tip += "To: " + to;
             toolTip1.SetToolTip(lblAmount, tip);

@@ -1211,7 +1211,7 @@ namespace NorlaLia
                     case TRANSFER:
                         // For transfers both combos share one table, so the payee index also
                         // indexes fromAccounts.
-                        lblPayee.Text = xct.GetControlText(this.Name, "lblPayer") + observer.usersettings.Currency + ". " + fromAccounts[cbPayee.SelectedIndex].balance.ToString("C", observer.numberFormat);
+                        lblPayee.Text = xct.GetControlText(this.Name, "lblPayer") + (observer.usersettings != null ? observer.usersettings.Currency + ". " : "") + fromAccounts[cbPayee.SelectedIndex].balance.ToString("C", observer.numberFormat);
                         ApplyLabelVisibility(lblPayee, true);
                         break;
                     default: break;

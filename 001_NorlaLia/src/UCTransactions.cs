@@ -925,9 +925,11 @@ namespace NorlaLia
                     ShowReminder();
                     break;
                 case ReportType.PieChart:
+                    reports = new ReportInterface(levels, userid, start, end, htAccount, htCategory, htPayee);
                     ShowPieChart();
                     break;
                 case ReportType.BarChart:
+                    reports = new ReportInterface(levels, userid, start, end, htAccount, htCategory, htPayee);
                     ShowBarChart();
                     break;
             }
@@ -940,12 +942,20 @@ namespace NorlaLia
         /// </summary>
         public UCTransactions(ReportType type, FilterType filterType, int filterid)
         {
-            title = observer.Title;
+            this.type = type;
+            title = Observer.GetInstance().Title;
             this.FreezePainting = true;
 
             InitializeComponent();
             Init();
 
+            // The period and levels are the observer's; the filter tables hold only this filter.
+            start = observer.Start;
+            end = observer.End;
+            levels = (LevelTypes[]) observer.levels.Clone();
+            htAccount = new Hashtable();
+            htPayee = new Hashtable();
+            htCategory = new Hashtable();
             LoadHashTables(filterType, filterid);
 
             SuspendLayout();
@@ -963,9 +973,11 @@ namespace NorlaLia
                     ShowReminder();
                     break;
                 case ReportType.PieChart:
+                    reports = new ReportInterface(levels, userid, start, end, htAccount, htCategory, htPayee);
                     ShowPieChart();
                     break;
                 case ReportType.BarChart:
+                    reports = new ReportInterface(levels, userid, start, end, htAccount, htCategory, htPayee);
                     ShowBarChart();
                     break;
             }
@@ -1397,10 +1409,16 @@ namespace NorlaLia
             UpdateReport();
         }
 
+        /// <summary>
+        /// Also handles a double-click on the list. Without a selection, it does nothing.
+        /// </summary>
         private void editToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var tmp = (ReminderItem) tvaReminder.SelectedNode.Tag;
-            observer.NotifyEnter(new UCTransaction(UCTransaction.FormMode.Edit, tmp.Id));
+            if (tvaReminder.SelectedNode != null)
+            {
+                var tmp = (ReminderItem) tvaReminder.SelectedNode.Tag;
+                observer.NotifyEnter(new UCTransaction(UCTransaction.FormMode.Edit, tmp.Id));
+            }
         }
 
         /// <summary>

@@ -833,6 +833,7 @@ namespace NorlaLia
 		{
 			frmAboutBox about = new frmAboutBox();
 			about.ShowDialog();
+			about.Dispose();
 		}
 
 		private void btnAsset_Click(object sender, System.EventArgs e)

@@ -103,7 +103,7 @@ namespace NorlaLia
                 // subcategories take its id as their parent.
                 taCategories.SetParentID(categoryid, categoryid);
                 if (n.HasChildNodes) // sub
-                    CreateSubcategories(n.InnerXml, categoryid, type, numerictype);
+                    CreateSubcategories(n.OuterXml, categoryid, type, numerictype);
             }
         }
 
@@ -117,7 +117,8 @@ namespace NorlaLia
         {
             XmlDocument xdoc = new XmlDocument();
             xdoc.LoadXml(xml);
-            // GetElementsByTagName finds "sub" elements at any depth in the row's inner XML.
+            // The row's own XML has one root, however many "sub" elements it holds;
+            // GetElementsByTagName finds them at any depth.
             XmlNodeList list = xdoc.GetElementsByTagName("sub");
             foreach (XmlNode n in list)
             {
@@ -154,14 +155,14 @@ namespace NorlaLia
                 // the bank just inserted.
                 int bankid = taBanks.GetMaxBankID(userid).Value;
                 if (n.HasChildNodes) // branches
-                    CreateBranches(n.InnerXml, bankid);
+                    CreateBranches(n.OuterXml, bankid);
             }
         }
 
         /// <summary>
         /// Create the branches and insert them in the database.
         /// </summary>
-        /// <param name="xml">xml </param>
+        /// <param name="xml">the bank's XML, holding its branch elements</param>
         /// <param name="bankid">bankid </param>
         private void CreateBranches(string xml, int bankid)
         {

@@ -463,17 +463,17 @@ namespace NorlaLia
         {
             this.DialogResult = DialogResult.OK;
             // The tables are cleared and refilled in place, so a caller holding the same instance
-            // sees the new filter.
-            LoadHashTable(clbAccounts, accTable, htAccounts);
-            LoadHashTable(clbCategories, catTable, htCategories);
-            LoadHashTable(clbPayee, cntTable, htPayee);
+            // sees the new filter. A missing table is created and kept in its field.
+            LoadHashTable(clbAccounts, accTable, ref htAccounts);
+            LoadHashTable(clbCategories, catTable, ref htCategories);
+            LoadHashTable(clbPayee, cntTable, ref htPayee);
             this.Close();
         }
 
         /// <summary>
         /// Create Hashtable of Unchecked Data
         /// </summary>
-        private void LoadHashTable(CheckedListBox clb, DataTable dataTable, Hashtable hashTable)
+        private void LoadHashTable(CheckedListBox clb, DataTable dataTable, ref Hashtable hashTable)
         {
             if (hashTable != null)
             {

@@ -29,7 +29,7 @@ namespace NorlaLia
 		{
 			InitializeComponent();
 
-			DataGridViewImageColumn col = new DataGridViewImageColumn();
+			DataGridViewTextBoxColumn col = new DataGridViewTextBoxColumn();
 			col.Width = 24;
 			this.Columns.Insert(0, col);
 
@@ -57,7 +57,7 @@ namespace NorlaLia
 				row.CreateCells(this);
 				row.Cells[0].Tag = items[i];
 				row.Cells[0].Value = "+";
-				row.Cells[0].Value = row.Cells[1].Value = items[i].Id.ToString();
+				row.Cells[1].Value = items[i].Id.ToString();
 				row.Cells[2].Value = items[i].Name;
 				this.Rows.Add(row);
 			}
@@ -79,13 +79,13 @@ namespace NorlaLia
 					row.Cells[0].Value = ("   +");
 					row.Cells[1].Value = children[i].Id.ToString();
 					row.Cells[2].Value = children[i].Name;
-					this.Rows.Insert(r + 1, row);
+					this.Rows.Insert(r + 1 + i, row);
 				}
 			}
 			else if( (string)this.Rows[r].Cells[0].Value == "-")
 			{
 				this.Rows[r].Cells[0].Value = "+";
-				while( r + 1 < this.Rows.Count && (string)this.Rows[r+1].Cells[0].Value == " ")
+				while( r + 1 < this.Rows.Count && (string)this.Rows[r+1].Cells[0].Value == "   +")
 				{
 					this.Rows.RemoveAt(r + 1 );
 				}
@@ -96,7 +96,7 @@ namespace NorlaLia
 
 		protected override void OnCellClick(DataGridViewCellEventArgs e)
 {
-    if (e.ColumnIndex == 0)
+    if (e.ColumnIndex == 0 && e.RowIndex >= 0)
 						Expand(e.RowIndex);
 
     base.OnCellClick(e);

@@ -76,6 +76,10 @@ namespace transaction
 			}
 
 			length ++;
+
+			// Leading zeros do not count, so "0" has the length of zero.
+			while(length > 0 && values[length-1] == 0)
+				length --;
 		}
 
 		public Int64 ToInt64()
@@ -212,7 +216,7 @@ namespace transaction
 				i++;
 			}
 			
-			for(; i >= 0 && result.values[i] == 0; i--);
+			for(i--; i >= 0 && result.values[i] == 0; i--);
 			
 			result.length = i+1;
 			
@@ -381,12 +385,14 @@ namespace transaction
 
 		public static bool operator ==(BigNumber op1, BigNumber op2)
 		{
+			if((object)op1 == null || (object)op2 == null)
+				return (object)op1 == (object)op2;
 			return compare(op1,op2) == 0;
 		}
 
 		public static bool operator !=(BigNumber op1, BigNumber op2)
 		{
-			return !(compare(op1,op2) == 0);
+			return !(op1 == op2);
 		}
 
 

@@ -108,6 +108,12 @@ namespace NorlaLia.Tests
 			personalDataSet.branchesDataTable dt = new branchesTableAdapter().GetDataByBranchID(na.BranchID);
 			Assert.Equal("Airport Branch", dt[0].branchname);
 			Assert.Equal(na.BankID, dt[0].bankid);
+			lb.SelectedIndex = -1; // as clearing the list on a reload does
+
+			// Built from a category and a bank, the screen goes on to the new account with the branch.
+			UCBranchSelect byBank = new UCBranchSelect(new accountcategoriesTableAdapter().GetDataByTypeUserID(0, userid)[0].categoryid, na.BankID);
+			Call(byBank, "btnNext_Click", null, EventArgs.Empty);
+			Assert.IsType<UCAccountCreate>(Shown);
 		}
 
 		[Fact]
@@ -152,6 +158,10 @@ namespace NorlaLia.Tests
 			row = Account("Visa Gold");
 			Assert.Equal(-250m, row.balance);
 			Assert.Equal(2000m, new creditcardsTableAdapter().GetDataByAccountID(row.accountid)[0].creditlimit);
+
+			// A card account without its card row opens with the card fields left as they are.
+			accounts.Insert("Amex", 0m, row.categoryid, DateTime.Today, DateTime.Today, 0, 0, true, false, userid, 0, "");
+			new UCCreditCards(Account("Amex").accountid);
 		}
 
 		[Fact]
@@ -169,6 +179,21 @@ namespace NorlaLia.Tests
 			Assert.Equal("Household Bank", row.accountname);
 			Assert.Equal("77", row.accountno);
 			Assert.Equal("Motijheel Branch", new branchesTableAdapter().GetDataByBranchID(row.branchid)[0].branchname);
+
+			// A new balance is saved with an income for the difference.
+			edit = new UCAccountEdit(id);
+			Get<TextBox>(edit, "tbAmount").Text = "80";
+			Call(edit, "tbAmount_TextChanged", null, EventArgs.Empty);
+			Call(edit, "btnAction_Click", null, EventArgs.Empty);
+			Assert.Equal(80m, accounts.GetDataByAccountID(id)[0].balance);
+			transactionsTableAdapter transactions = new transactionsTableAdapter();
+			personalDataSet.transactionsRow change = transactions.GetDataById((int)transactions.GetLastInsertId(userid))[0];
+			Assert.Equal((int)TransactionType.Income, change.type);
+			Assert.Equal(80m, change.amount);
+
+			// A cash account has no bank, so there is no branch to browse.
+			edit = new UCAccountEdit(Account("Cash in hand").accountid);
+			Assert.Equal(new[] { "Bank and Branch" }, WithDialogs(() => Call(edit, "btnBrowseBranch_Click", null, EventArgs.Empty)).ToArray());
 		}
 
 		[Fact]
@@ -185,6 +210,15 @@ namespace NorlaLia.Tests
 				Call(f, "btnOK_Click", null, EventArgs.Empty);
 				Assert.Equal(DialogResult.OK, f.DialogResult);
 			}
+			Assert.Equal("Pocket", accounts.GetDataByAccountID(id)[0].accountname);
+
+			// Opened with an amount, the dialog changes the balance and keeps the name.
+			using (frmAccountName f = new frmAccountName(id, 0m))
+			{
+				Get<TextBox>(f, "tbNewName").Text = "75.50";
+				Call(f, "btnOK_Click", null, EventArgs.Empty);
+			}
+			Assert.Equal(75.5m, accounts.GetDataByAccountID(id)[0].balance);
 			Assert.Equal("Pocket", accounts.GetDataByAccountID(id)[0].accountname);
 		}
 

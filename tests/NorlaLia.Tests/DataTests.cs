@@ -132,6 +132,33 @@ namespace NorlaLia.Tests
             Assert.Equal(395m, roots[1].Total);
             Assert.Equal(3, roots[1].NoTransactions);
             Assert.Equal(2, report.GetChildren(roots[1]).Count);
+
+            // Groceries in January and February and Restaurants in January: one child a month under Food.
+            report.SetLevels(new[] { LevelTypes.Category, LevelTypes.Month });
+            ReportItem food = report.GetRoots().Find(r => r.Name == "Food");
+            Assert.Equal(new[] { "January, 2024", "February, 2024" }, report.GetChildren(food).ConvertAll(r => r.Name).ToArray());
+        }
+
+        [Fact]
+        public void XmlInitialDataKeepsEverySubCategoryAndBranch()
+        {
+            TestDb.Fresh();
+            string file = Path.Combine(Application.StartupPath, "XmlInitialData.xml");
+            File.WriteAllText(file, "<tables><table id='categories'><row categoryname='Food' type='e' description=''>" +
+                "<sub categoryname='Groceries' description=''/><sub categoryname='Restaurants' description=''/></row></table>" +
+                "<table id='banks'><bank bankname='Sonali' description='' country='' website=''>" +
+                "<branch branchname='Main' address='' city='' telephone='' email='' fax=''/><branch branchname='Airport' address='' city='' telephone='' email='' fax=''/></bank></table></tables>");
+            try
+            {
+                new XmlLoadInitialData(7, true);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+
+            Assert.Equal(3, new categoriesTableAdapter().GetAllCategories(7).Count);
+            Assert.Equal(2, new branchesTableAdapter().GetDataByUserID(7).Count);
         }
 
         [Fact]

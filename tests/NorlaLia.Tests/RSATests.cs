@@ -3,7 +3,7 @@ using Xunit;
 
 namespace NorlaLia.Tests
 {
-	/// <summary>RSA as the licence check uses it, with small test key pairs of our own (e = 65537).</summary>
+	/// <summary>RSA as the licence check uses it, with small test key pairs of our own (e = 65537); its numbers; the text cipher.</summary>
 	public class RSATests
 	{
 		const string N = "29000281628551420875249486295519";
@@ -37,6 +37,22 @@ namespace NorlaLia.Tests
 		public void ValueEncryptedUnderAnotherKeyDoesNotComeBack()
 		{
 			Assert.NotEqual(Hardware, Unpack(Pack(otherPrivateKey, Hardware)));
+		}
+
+		[Fact]
+		public void NumberWrittenWithLeadingZerosEqualsItsValue()
+		{
+			Assert.True(new BigNumber("0") == BigNumber.zero);
+			Assert.True(new BigNumber("007") == new BigNumber(7));
+		}
+
+		[Fact]
+		public void CryptographerGivesBackAccentedTextAndThrowsOnBadInput()
+		{
+			string cipher = NorlaLia.SSTCryptographer.Encrypt("Crème brûlée", "key");
+			Assert.Equal("Crème brûlée", NorlaLia.SSTCryptographer.Decrypt(cipher, "key"));
+			Assert.Throws<System.Security.Cryptography.CryptographicException>(() => NorlaLia.SSTCryptographer.Decrypt("not base64!", "key"));
+			Assert.Throws<System.Security.Cryptography.CryptographicException>(() => NorlaLia.SSTCryptographer.Encrypt("text", null));
 		}
 	}
 }

@@ -111,5 +111,49 @@ namespace NorlaLia.Tests
 				}
 			}
 		}
+
+		/// <summary>The two zip backups: Backup1 beside the program, Backup where the save dialog points.</summary>
+		[Fact]
+		public void ZipBackupsHoldTheDatabaseAndTheImages()
+		{
+			string db = Path.Combine(Application.StartupPath, NorlaLia.Properties.Resources.DatabaseFileName);
+			string images = Path.Combine(Application.StartupPath, NorlaLia.Properties.Resources.ContactImagePath);
+			string backup1 = Path.Combine(Application.StartupPath, "Backup_" + DateTime.Now.Date.ToString("dd-MM-yyyy") + ".zip");
+			string archive = Path.Combine(Path.GetTempPath(), "norlalia-" + Guid.NewGuid().ToString("N") + ".zip");
+			string folder = Environment.CurrentDirectory;
+			bool hadImages = Directory.Exists(images);
+			Directory.CreateDirectory(images);
+			File.WriteAllText(db, "saved database");
+			File.WriteAllText(Path.Combine(images, "test-contact.png"), "saved image");
+			Environment.CurrentDirectory = Application.StartupPath;
+			try
+			{
+				Assert.Empty(AnswerDialogs(null, () => new BackupRestore().Backup1()));
+				using (ICSharpCode.SharpZipLib.Zip.ZipFile zip = new ICSharpCode.SharpZipLib.Zip.ZipFile(backup1))
+				{
+					List<string> names = zip.Cast<ICSharpCode.SharpZipLib.Zip.ZipEntry>().Select(e => e.Name).ToList();
+					Assert.Contains(names, n => n.EndsWith("/personal.mdb"));
+					Assert.Contains(names, n => n.EndsWith("/test-contact.png"));
+				}
+
+				AnswerDialogs(archive, () => new BackupRestore().Backup());
+				using (ICSharpCode.SharpZipLib.Zip.ZipFile zip = new ICSharpCode.SharpZipLib.Zip.ZipFile(archive))
+				{
+					Assert.NotNull(zip.GetEntry("personal.mdb"));
+				}
+			}
+			finally
+			{
+				Environment.CurrentDirectory = folder;
+				File.Delete(db);
+				File.Delete(backup1);
+				File.Delete(archive);
+				File.Delete(Path.Combine(images, "test-contact.png"));
+				if (!hadImages)
+				{
+					Directory.Delete(images);
+				}
+			}
+		}
 	}
 }

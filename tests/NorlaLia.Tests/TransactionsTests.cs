@@ -94,6 +94,10 @@ namespace NorlaLia.Tests
 			personalDataSet.transactionsRow mirror = transactions.GetDataById((int)transactions.GetLastInsertId(userid))[0];
 			Assert.Equal(UCTransaction.TRANSFER_SECOND, mirror.type);
 			Assert.Equal(AccountId("Cash in hand"), mirror.fromaccountid);
+
+			// Without user settings the destination's balance shows without a currency.
+			Observer.GetInstance().usersettings = null;
+			Form(new UCTransaction(UCTransaction.TRANSFER), "My Bank Account", "Cash in hand", "5");
 		}
 
 		[Fact]
@@ -145,6 +149,25 @@ namespace NorlaLia.Tests
 			int template = (int)transactions.GetLastInsertId(userid);
 			personalDataSet.remindersRow reminder = new remindersTableAdapter().GetTransactionReminder(template)[0];
 			Assert.Equal(DateTime.Today, reminder.ondate);
+
+			// A double-click on the reminder list with nothing selected opens nothing.
+			Call(new UCTransactions(ReportType.Reminder), "editToolStripMenuItem_Click", null, EventArgs.Empty);
+			// The tile is built without user settings too.
+			Observer.GetInstance().usersettings = null;
+			new UCReminderItem(reminder);
+		}
+
+		[Fact]
+		public void AmountBoxTakesASignOnlyWhenAllowedAndKeepsItsMinimum()
+		{
+			TextBoxNumeric box = new TextBoxNumeric();
+			box.IsDecimal = true;
+			Message minus = Message.Create(IntPtr.Zero, 256, (IntPtr)Keys.Subtract, IntPtr.Zero);
+			Assert.True(box.PreProcessMessage(ref minus)); // refused: handled before it reaches the box
+
+			box.Text = "-5";
+			Call(box, "Reformat", null, EventArgs.Empty);
+			Assert.Equal("0.00", box.Text);
 		}
 
 		[Fact]
@@ -209,6 +232,10 @@ namespace NorlaLia.Tests
 			ZedGraph.MasterPane master = Get<ZedGraph.ZedGraphControl>(Get<UCZedGraph>(report, "ucZedGraph1"), "zedGraphControl1").MasterPane;
 			Assert.Empty(master.PaneList[0].CurveList);
 			Assert.Equal(100, ((ZedGraph.PieItem)Assert.Single(master.PaneList[1].CurveList)).Value);
+
+			// Opened as a pie chart, the view draws the same report.
+			master = Get<ZedGraph.ZedGraphControl>(Get<UCZedGraph>(new UCTransactions(ReportType.PieChart), "ucZedGraph1"), "zedGraphControl1").MasterPane;
+			Assert.Equal(100, ((ZedGraph.PieItem)Assert.Single(master.PaneList[1].CurveList)).Value);
 		}
 
 		[Fact]
@@ -225,6 +252,18 @@ namespace NorlaLia.Tests
 			List<TransactionItem> list = Get<TransactionInterface>(new UCTransactions(ReportType.Transactions), "ti").GetRoots();
 
 			Assert.Equal("Cash in hand", Assert.Single(list).Name);
+
+			// The same choice in a filter opened without tables is kept in the filter's own table.
+			frmFilter empty = new frmFilter();
+			clbAccounts = Get<CheckedListBox>(empty, "clbAccounts");
+			clbAccounts.SetItemChecked(clbAccounts.Items.IndexOf("My Bank Account"), false);
+			Call(empty, "Finished");
+			Assert.True(Get<Hashtable>(empty, "htAccounts").ContainsKey(AccountId("My Bank Account")));
+
+			// A view filtered to one account lists only that account's transactions, in the mode it was asked for.
+			UCTransactions filtered = new UCTransactions(ReportType.Transactions, FilterType.Account, AccountId("My Bank Account"));
+			Assert.Equal("My Bank Account", Assert.Single(Get<TransactionInterface>(filtered, "ti").GetRoots()).Name);
+			Assert.Equal(ReportType.Transactions, Get<ReportType>(filtered, "type"));
 		}
 
 		[Fact]
