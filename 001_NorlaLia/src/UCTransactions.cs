@@ -925,11 +925,9 @@ namespace NorlaLia
                     ShowReminder();
                     break;
                 case ReportType.PieChart:
-                    reports = new ReportInterface(levels, userid, start, end, htAccount, htCategory, htPayee);
                     ShowPieChart();
                     break;
                 case ReportType.BarChart:
-                    reports = new ReportInterface(levels, userid, start, end, htAccount, htCategory, htPayee);
                     ShowBarChart();
                     break;
             }
@@ -973,11 +971,9 @@ namespace NorlaLia
                     ShowReminder();
                     break;
                 case ReportType.PieChart:
-                    reports = new ReportInterface(levels, userid, start, end, htAccount, htCategory, htPayee);
                     ShowPieChart();
                     break;
                 case ReportType.BarChart:
-                    reports = new ReportInterface(levels, userid, start, end, htAccount, htCategory, htPayee);
                     ShowBarChart();
                     break;
             }
@@ -1084,9 +1080,14 @@ namespace NorlaLia
             observer.LoadReminders();
         }
 
+        /// <summary>
+        /// Each chart draws from a report of this view's own period, levels and filter, so it also
+        /// stands without the group report.
+        /// </summary>
         private void ShowPieChart()
         {
             pnlTop.Visible = true;
+            reports = new ReportInterface(levels, userid, start, end, htAccount, htCategory, htPayee);
 
             const string graphTitle = "Pie Chart";
 
@@ -1098,6 +1099,7 @@ namespace NorlaLia
         private void ShowBarChart()
         {
             pnlTop.Visible = true;
+            reports = new ReportInterface(levels, userid, start, end, htAccount, htCategory, htPayee);
             const string graphTitle = "Bar Chart";
             DrawBarGraph(graphTitle);
             ucZedGraph1.Visible = true;
