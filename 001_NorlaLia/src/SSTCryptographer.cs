@@ -56,18 +56,20 @@ namespace NorlaLia
 		{
 			try
 			{
-				TripleDESCryptoServiceProvider cryptoProvider = new TripleDESCryptoServiceProvider();
-				MD5CryptoServiceProvider hashProvider=new MD5CryptoServiceProvider();
+				using (TripleDESCryptoServiceProvider cryptoProvider = new TripleDESCryptoServiceProvider())
+				using (MD5CryptoServiceProvider hashProvider=new MD5CryptoServiceProvider())
+				{
 				byte[] byteHash, byteBuff;
 				string strTempKey = strKey;
 				
 				byteHash = hashProvider.ComputeHash(ASCIIEncoding.ASCII.GetBytes(strTempKey));
-				hashProvider = null;
 				cryptoProvider.Key = byteHash;
 				cryptoProvider.Mode = CipherMode.ECB; //CBC, CFB
 				byteBuff=Encoding.UTF8.GetBytes(strToEncrypt);				
 
-				return Convert.ToBase64String(cryptoProvider.CreateEncryptor().TransformFinalBlock(byteBuff, 0, byteBuff.Length));
+				using (ICryptoTransform transform = cryptoProvider.CreateEncryptor())
+					return Convert.ToBase64String(transform.TransformFinalBlock(byteBuff, 0, byteBuff.Length));
+				}
 			}
 			catch(Exception ex)
 			{
@@ -88,20 +90,20 @@ namespace NorlaLia
 		{
 			try
 			{
-				TripleDESCryptoServiceProvider cryptoProvider = new TripleDESCryptoServiceProvider();
-				MD5CryptoServiceProvider hashProvider=new MD5CryptoServiceProvider();
+				using (TripleDESCryptoServiceProvider cryptoProvider = new TripleDESCryptoServiceProvider())
+				using (MD5CryptoServiceProvider hashProvider=new MD5CryptoServiceProvider())
+				{
 				byte[] byteHash, byteBuff;
 				string strTempKey = strKey;
 				
 				byteHash = hashProvider.ComputeHash(ASCIIEncoding.ASCII.GetBytes(strTempKey));
-				hashProvider = null;
 				cryptoProvider.Key = byteHash;
 				cryptoProvider.Mode = CipherMode.ECB;
 				byteBuff = Convert.FromBase64String(strEncrypted);
 
-				string strDecrypted = Encoding.UTF8.GetString(cryptoProvider.CreateDecryptor().TransformFinalBlock(byteBuff, 0, byteBuff.Length));
-				cryptoProvider=null;
-				return strDecrypted;
+				using (ICryptoTransform transform = cryptoProvider.CreateDecryptor())
+					return Encoding.UTF8.GetString(transform.TransformFinalBlock(byteBuff, 0, byteBuff.Length));
+				}
 			}
 			catch(Exception ex)
 			{

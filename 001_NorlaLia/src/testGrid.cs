@@ -50,6 +50,7 @@ namespace NorlaLia
 
 		private void LoadModelData() 
 		{
+			this.Rows.Clear();
 			items = model.GetRoots();
 			for (int i = 0; i < items.Count; i++)
 			{
