@@ -102,15 +102,14 @@ namespace NorlaLia.Tests
 			grid.Model = categories;
 			CategoryItem first = categories.GetRoots()[0];
 			int roots = grid.Rows.Count;
-			System.Reflection.MethodInfo click = typeof(testgrid).GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
-			click.Invoke(grid, new object[] { new System.Windows.Forms.DataGridViewCellEventArgs(0, 0) });
+			TestDb.Call(grid, "OnCellClick", new System.Windows.Forms.DataGridViewCellEventArgs(0, 0));
 			List<string> children = categories.GetChildren(first).Select(c => c.Name).ToList();
 			Assert.NotEmpty(children);
 			Assert.Equal("-", grid.Rows[0].Cells[0].Value);
 			Assert.Equal(children, Enumerable.Range(1, children.Count).Select(r => (string)grid.Rows[r].Cells[2].Value));
 
-			click.Invoke(grid, new object[] { new System.Windows.Forms.DataGridViewCellEventArgs(0, 0) });
+			TestDb.Call(grid, "OnCellClick", new System.Windows.Forms.DataGridViewCellEventArgs(0, 0));
 			Assert.Equal(roots, grid.Rows.Count);
 			Assert.Equal("+", grid.Rows[0].Cells[0].Value);
 		}
