@@ -131,7 +131,7 @@ namespace NorlaLia
                 {
                     // For type 3 the toaccountid is tested against the account filter instead of
                     // the payee filter. This check runs only when a payee filter is given.
-                    if ((int)row[typeColumn] == 3)
+                    if ((int)row[typeColumn] == UCTransaction.TRANSFER)
                     {
                         if (_accountFilter != null && _accountFilter.ContainsKey(row[payeeColumn]))
                         {

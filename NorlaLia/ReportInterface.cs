@@ -72,28 +72,28 @@ namespace NorlaLia
         /// </summary>
         public void AddTransaction(personalDataSet.TransactionFilterRow row, ReportItem item)
         {
-            if (row.type == 2) // income
+            if (row.type == UCTransaction.DEPOSIT) // income
             {
                 if (counted.Add(Tuple.Create(item, row.transactionid)))
                     item.IncomeCount++;
                 item.Income += row.amount;
             }
             else
-                if (row.type == 1)  // expense
+                if (row.type == UCTransaction.WITHDRAWAL)  // expense
                 {
                     if (counted.Add(Tuple.Create(item, row.transactionid)))
                         item.ExpenseCount++;
                     item.Expense += row.amount;
                 }
             else
-                if (row.type == 3)  // purchase
+                if (row.type == UCTransaction.TRANSFER)
                 {
                     if (counted.Add(Tuple.Create(item, row.transactionid)))
                         item.ExpenseCount++;
                     item.Expense += row.amount;
                 }
             else
-                if (row.type == 4) // return
+                if (row.type == UCTransaction.TRANSFER_SECOND)
                 {
                     if (counted.Add(Tuple.Create(item, row.transactionid)))
                         item.IncomeCount++;

@@ -39,12 +39,12 @@ namespace NorlaLia
 		{
 			switch (type)
 			{
-				case 1:
+				case UCTransaction.WITHDRAWAL:
 					return "Withdrawal";
-				case 2:
+				case UCTransaction.DEPOSIT:
 					return "Deposit";
-				case 3:
-				case 4:
+				case UCTransaction.TRANSFER:
+				case UCTransaction.TRANSFER_SECOND:
 					return "Transfer";
 				default:
 					return "";

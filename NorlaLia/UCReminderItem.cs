@@ -167,29 +167,28 @@ namespace NorlaLia
                 // type, from and to as they were before.
                 switch (transaction.type)
                 {
-                    case 1:
+                    case UCTransaction.WITHDRAWAL:
                         type = "Withdrawal";
                         from = ata.GetAccountNameByID(transaction.fromaccountid);
                         to = ata.GetAccountNameByID(transaction.toaccountid);
                         break;
-                    case 2:
+                    case UCTransaction.DEPOSIT:
                         type = "Deposit";
                         // For a deposit, the stored from-account is shown as To and the to-account
                         // as From.
                         to = ata.GetAccountNameByID(transaction.fromaccountid);
                         from = ata.GetAccountNameByID(transaction.toaccountid);
                         break;
-                    case 3:
+                    case UCTransaction.TRANSFER:
                         type = "Transfer";
                         from = ata.GetAccountNameByID(transaction.fromaccountid);
                         to = ata.GetAccountNameByID(transaction.toaccountid);
                         break;
                 }
                 string dueDateLabel = "";
-                DateTime tomorrow = DateTime.Now;
 
                 // The "Due Date" label is used only when the reminder date is before today.
-                if (tomorrow.Date > rr.ondate.Date)
+                if (DateTime.Now.Date > rr.ondate.Date)
                 {
                     dueDateLabel = "Due Date: ";
                 }

@@ -37,7 +37,7 @@ namespace NorlaLia
         /// <summary>
         /// True only while the Add to Asset deposit row is being inserted.
         /// </summary>
-        private bool ADDTOASSET = false;
+        private bool addingToAsset = false;
         private Panel pnlMain;
         private Label lblToAccount;
         private Label lblFromAccount;
@@ -70,7 +70,7 @@ namespace NorlaLia
         private Label lblChequeNo;
         private TextBox tbComment;
         private Label lblComment;
-        private TextBox tbChecqueNo;
+        private TextBox tbChequeNo;
         private TableLayoutPanel tableLayoutPanel1;
         private TableLayoutPanel tableLayoutPanel2;
         private TableLayoutPanel tableLayoutPanel3;
@@ -215,7 +215,7 @@ namespace NorlaLia
             this.tableLayoutPanel2 = new TableLayoutPanel();
             this.tbAmount = new TextBoxNumeric();
             this.lblAmount = new Label();
-            this.tbChecqueNo = new TextBox();
+            this.tbChequeNo = new TextBox();
             this.lblNextDate = new Label();
             this.dateTimePicker1 = new DateTimePicker();
             this.lblChequeNo = new Label();
@@ -460,7 +460,7 @@ namespace NorlaLia
             this.tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
             this.tableLayoutPanel2.Controls.Add(this.tbAmount, 1, 0);
             this.tableLayoutPanel2.Controls.Add(this.lblAmount, 0, 0);
-            this.tableLayoutPanel2.Controls.Add(this.tbChecqueNo, 3, 0);
+            this.tableLayoutPanel2.Controls.Add(this.tbChequeNo, 3, 0);
             this.tableLayoutPanel2.Controls.Add(this.lblNextDate, 0, 1);
             this.tableLayoutPanel2.Controls.Add(this.dateTimePicker1, 1, 1);
             this.tableLayoutPanel2.Controls.Add(this.lblChequeNo, 2, 0);
@@ -508,14 +508,14 @@ namespace NorlaLia
             this.lblAmount.TabIndex = 8;
             this.lblAmount.Text = "Amount";
             // 
-            // tbChecqueNo
+            // tbChequeNo
             // 
-            this.tbChecqueNo.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
-            this.tbChecqueNo.Location = new Point(298, 1);
-            this.tbChecqueNo.Margin = new Padding(0, 0, 5, 0);
-            this.tbChecqueNo.Name = "tbChecqueNo";
-            this.tbChecqueNo.Size = new Size(113, 20);
-            this.tbChecqueNo.TabIndex = 10;
+            this.tbChequeNo.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.tbChequeNo.Location = new Point(298, 1);
+            this.tbChequeNo.Margin = new Padding(0, 0, 5, 0);
+            this.tbChequeNo.Name = "tbChequeNo";
+            this.tbChequeNo.Size = new Size(113, 20);
+            this.tbChequeNo.TabIndex = 10;
             // 
             // lblNextDate
             // 
@@ -989,7 +989,7 @@ namespace NorlaLia
         }
         private personalDataSet.accountsDataTable LoadOtherAccounts()
         {
-            return (personalDataSet.accountsDataTable)(acc_adapter.GetContactAccounts(observer.UserID));
+            return acc_adapter.GetContactAccounts(observer.UserID);
         }
 
         private void rbWithdraw_CheckedChanged(object sender, EventArgs e)
@@ -1066,7 +1066,7 @@ namespace NorlaLia
             // Both combos are filled from the same table. Equal indices therefore mean the same
             // account, which ValidateTransaction rejects, and cbPayee's index can be used on
             // fromAccounts.
-            toAccounts = toAccounts = fromAccounts;            
+            toAccounts = fromAccounts;
             PopulateAccounts(cbAccount, fromAccounts, false);
             PopulateAccounts(cbPayee, toAccounts, false);
             // Transfers allow only an existing own account. Typed names, which GetPayee turns into
@@ -1122,7 +1122,7 @@ namespace NorlaLia
             cb.Items.Clear();
             htCatIndex.Clear();
 
-            categories = (personalDataSet.categoriesDataTable)(categories_adapter.GetDataByUserID(observer.UserID, s));
+            categories = categories_adapter.GetDataByUserID(observer.UserID, s);
             for (int i = 0; i < categories.Rows.Count; i++)
             {
                 // htCatIndex maps categoryid to row index, which is also the combo index because
@@ -1148,7 +1148,7 @@ namespace NorlaLia
         private void LoadFrequency(ComboBox cb)
         {
             cb.Items.Clear();
-            freq_datatable = (personalDataSet.frequencyDataTable)(freq_adapter.GetData());
+            freq_datatable = freq_adapter.GetData();
             foreach (System.Data.DataRow dr in freq_datatable)
             {
                 cb.Items.Add(dr["frequencyname"]);
@@ -1224,9 +1224,9 @@ namespace NorlaLia
             CheckBox cb = (CheckBox)sender;
             pnl_recur.Visible = cb.Checked;            
         }
-        private void AddReminders(string ac_name_1, string ac_name_2, int transaction_id, int userid, DateTime NextDate, int frequencyid, int remaining)
+        private void AddReminders(string fromAccountName, string toAccountName, int transaction_id, int userid, DateTime NextDate, int frequencyid, int remaining)
         {
-            string ft = "";
+            string title = "";
             string symbol = " ";
             string amount = decimal.Parse(this.tbAmount.Text).ToString("C", observer.numberFormat);
             if (observer.usersettings != null)
@@ -1235,15 +1235,15 @@ namespace NorlaLia
             }
             if (transaction_type == WITHDRAWAL)
             {
-                ft = "Withdrawal" + symbol + amount + " From " + ac_name_1.Trim() + " To " + ac_name_2.Trim();
+                title = "Withdrawal" + symbol + amount + " From " + fromAccountName.Trim() + " To " + toAccountName.Trim();
             }
             else if (transaction_type == DEPOSIT)
             {
-                ft = "Deposit" + symbol + amount + " To " + ac_name_2.Trim() + " By " + ac_name_1.Trim();
+                title = "Deposit" + symbol + amount + " To " + toAccountName.Trim() + " By " + fromAccountName.Trim();
             }
             else if (transaction_type == TRANSFER)
             {
-                ft = "Transfer" + symbol + amount + " From " + ac_name_1.Trim() + " To " + ac_name_2.Trim();
+                title = "Transfer" + symbol + amount + " From " + fromAccountName.Trim() + " To " + toAccountName.Trim();
             }
             // A reminder made alongside a real transaction starts one frequency step after that
             // transaction's date. For a template, the chosen date itself is the first due date.
@@ -1251,14 +1251,13 @@ namespace NorlaLia
             {
                 NextDate = TransactionFunctions.UpdateTime(NextDate, frequencyid);
             }
-            reminder_adapter.Insert(ft, NextDate.Date, false, transaction_id, "",  observer.UserID, frequencyid, remaining);
+            reminder_adapter.Insert(title, NextDate.Date, false, transaction_id, "",  observer.UserID, frequencyid, remaining);
         }
         #region Editing
         
         private void LoadTransaction(int id)
         {
-            personalDataSet.transactionsDataTable transactionTB = new personalDataSet.transactionsDataTable();
-            transactionTB = (personalDataSet.transactionsDataTable)(transaction_adapter.GetDataById(id));
+            personalDataSet.transactionsDataTable transactionTB = transaction_adapter.GetDataById(id);
             if (transactionTB.Rows.Count == 1)
             {
                 this.transaction = transactionTB[0];
@@ -1329,7 +1328,7 @@ namespace NorlaLia
             {
                 // Exactly one reminder row marks a recurring entry. Its frequency is matched by
                 // id, and the combo index equals the row index of freq_datatable.
-                reminder = (personalDataSet.remindersRow)reminders[0];
+                reminder = reminders[0];
                 this.chkBoxRecurring.Checked = true;
                 for (int a = 0; a < freq_datatable.Rows.Count; a++)
                 {
@@ -1362,10 +1361,10 @@ namespace NorlaLia
                 this.chkBoxRecurring.Enabled = false;
                 this.pnl_recur.Visible = false;
 
-                if (this.transaction.type == 1)
+                if (this.transaction.type == WITHDRAWAL)
                 {
                     personalDataSet.transactionsDataTable childTransactionTB = null;
-                    childTransactionTB = (personalDataSet.transactionsDataTable)(transaction_adapter.GetChildTransactions(transaction.transactionid));
+                    childTransactionTB = transaction_adapter.GetChildTransactions(transaction.transactionid);
                     if (childTransactionTB != null)
                     {
                         if (childTransactionTB.Rows.Count > 0)
@@ -1401,7 +1400,7 @@ namespace NorlaLia
         {
             aryListSplits.Clear();
             NorlaLia.personalDataSetTableAdapters.splitsTableAdapter tempSplits_adapter = new NorlaLia.personalDataSetTableAdapters.splitsTableAdapter();
-            personalDataSet.splitsDataTable splits =(personalDataSet.splitsDataTable) tempSplits_adapter.GetDataByTransactionID(trans_id);
+            personalDataSet.splitsDataTable splits = tempSplits_adapter.GetDataByTransactionID(trans_id);
             //// when splits are available
             if (splits.Rows.Count >= 2)
             {
@@ -1436,7 +1435,7 @@ namespace NorlaLia
             }
         }
 
-        private void ShowErrors(Hashtable invaids)
+        private void ShowErrors(Hashtable invalids)
         {
             if (errors != null)
             {
@@ -1488,8 +1487,7 @@ namespace NorlaLia
             // is accepted.
             if (!FutureDateEnabled)
             {
-                DateTime temp_date = this.dateTimePicker1.Value;
-                if (temp_date.Date > DateTime.Now.Date)
+                if (this.dateTimePicker1.Value.Date > DateTime.Now.Date)
                 {
                     errors.Add("future_date", "You cannot create a transaction on future date");
                 }
@@ -1602,9 +1600,8 @@ namespace NorlaLia
                         NorlaLia.personalDataSetTableAdapters.contactgroupsTableAdapter contactgroup_adapter = new NorlaLia.personalDataSetTableAdapters.contactgroupsTableAdapter();
                         contactgroup_adapter.Insert(contactid, 1);
                         acc_adapter.Insert(cbPayee.Text, 0, 0, DateTime.Now.Date, DateTime.Now.Date, contactid, 0,true,false, observer.UserID,0,"");
-                        int gotId = 0;
-                        gotId = acc_adapter.GetMaxAccountIDByUserID(observer.UserID).Value;
-                        payee = (personalDataSet.accountsRow)(acc_adapter.GetDataByAccountID(gotId).Rows[0]);
+                        int newAccountId = acc_adapter.GetMaxAccountIDByUserID(observer.UserID).Value;
+                        payee = (personalDataSet.accountsRow)(acc_adapter.GetDataByAccountID(newAccountId).Rows[0]);
                     }
                 }
                 else
@@ -1646,15 +1643,15 @@ namespace NorlaLia
                 if (chkboxAsset.Checked && cbAssetAccounts.SelectedIndex > -1 && transaction_type == WITHDRAWAL)
                 {
                     // Add to Asset records a second row as a deposit from the chosen asset account
-                    // to the same payee, with parentid set to the withdrawal's id. ADDTOASSET and
+                    // to the same payee, with parentid set to the withdrawal's id. addingToAsset and
                     // transaction_type are flipped only for that insert and restored before
                     // anything else reads them.
-                    ADDTOASSET = true;
-                    personalDataSet.accountsRow from1 = assetAccounts[cbAssetAccounts.SelectedIndex];
+                    addingToAsset = true;
+                    personalDataSet.accountsRow assetAccount = assetAccounts[cbAssetAccounts.SelectedIndex];
                     transaction_type = DEPOSIT;
 
-                    InsertInDatabase(from1, to, amount, dateTimePicker1.Value.Date, false, isTaxable, paytax, trans_id);
-                    ADDTOASSET = false;
+                    InsertInDatabase(assetAccount, to, amount, dateTimePicker1.Value.Date, false, isTaxable, paytax, trans_id);
+                    addingToAsset = false;
                     transaction_type = WITHDRAWAL;
                     from = fromAccounts[cbAccount.SelectedIndex];
                 }
@@ -1713,7 +1710,7 @@ namespace NorlaLia
                         // The template row keeps its id, and its splits are replaced with the ones
                         // now on screen.
                         this.transaction_adapter.UpdateByTransactionId(DateTime.Now.Date, this.transaction_type, decimal.Parse(this.tbAmount.Text),
-                              this.tbChecqueNo.Text, this.tbComment.Text, from.accountid, to.accountid, this.transaction.transactionid);
+                              this.tbChequeNo.Text, this.tbComment.Text, from.accountid, to.accountid, this.transaction.transactionid);
 
                         splits_adapter.DeleteByTransaction(this.transaction.transactionid);
                         InsertSplitItems(this.transaction.transactionid);
@@ -1739,17 +1736,17 @@ namespace NorlaLia
                 to_balance = GetBalanceAtTransactionDate(to);
             }
             string descr = this.tbComment.Text;
-            // While ADDTOASSET is set, the comment text is replaced, and further down one split
+            // While addingToAsset is set, the comment text is replaced, and further down one split
             // with category -1 is stored instead of the form's splits.
-            if (this.ADDTOASSET)
+            if (this.addingToAsset)
             {
                 descr = "This transaction was recorded while creating another transaction due to select \"Add to Asset\" option";
             }
-            int errorcount = transaction_adapter.InsertQuery(observer.UserID, transaction_type, from.accountid,
-                to.accountid, amount, this.tbChecqueNo.Text, descr, false,
+            int insertedRows = transaction_adapter.InsertQuery(observer.UserID, transaction_type, from.accountid,
+                to.accountid, amount, this.tbChequeNo.Text, descr, false,
                 0, isTemplate, isTaxable, paytax, date.Date, from_balance, to_balance, parentid);
             int trans_id = 0;
-            if (errorcount != 0)
+            if (insertedRows != 0)
             {
                 trans_id = (int)transaction_adapter.GetLastInsertId(observer.UserID);
                 // for balance updation
@@ -1760,14 +1757,14 @@ namespace NorlaLia
                     // for it and +50 for the other side.
                     if (transaction_type == DEPOSIT)
                     {
-                        BalanceUpdate1(amount, from, to);
+                        BalanceUpdate(amount, from, to);
                     }
                     else
                     {
-                        BalanceUpdate1(amount, to, from);
+                        BalanceUpdate(amount, to, from);
                     }
 
-                    // The sign is applied only after BalanceUpdate1, which takes the unsigned
+                    // The sign is applied only after BalanceUpdate, which takes the unsigned
                     // amount and gets its direction from argument order. From here on amount is
                     // signed, and tempAmount keeps the unsigned value for the splits and the
                     // mirrored transfer row.
@@ -1780,7 +1777,7 @@ namespace NorlaLia
                     }
            
                     // The signed amount goes to the from account and its negation to the to
-                    // account, matching BalanceUpdate1. A withdrawal of 50 shifts the from side by
+                    // account, matching BalanceUpdate. A withdrawal of 50 shifts the from side by
                     // -50 and the to side by +50, passed with the date and the new id.
                     transaction_adapter.UpdateFromBalance(amount, date, observer.UserID, from.accountid, date, observer.UserID, from.accountid, trans_id);
                     transaction_adapter.UpdateToBalance(amount, date, observer.UserID, from.accountid, date, observer.UserID, from.accountid, trans_id);
@@ -1789,13 +1786,13 @@ namespace NorlaLia
                 }
 
                 /// manages data of splits
-                if (!ADDTOASSET)
+                if (!addingToAsset)
                 {
                     this.InsertSplitItems(trans_id);
                 }
                 else
                 {
-                    splits_adapter.InsertQuery(-1, tempAmount, "", trans_id);
+                    splits_adapter.InsertQuery(DEFAULTVALUE, tempAmount, "", trans_id);
                 }
 
                 // insert transfer second transaction
@@ -1807,7 +1804,7 @@ namespace NorlaLia
                     // through parentid.
                     transaction_type = TRANSFER_SECOND;
                     int secondResult = transaction_adapter.InsertQuery(observer.UserID, transaction_type, to.accountid,
-                                    from.accountid, tempAmount, this.tbChecqueNo.Text, tbComment.Text, false,
+                                    from.accountid, tempAmount, this.tbChequeNo.Text, tbComment.Text, false,
                                     0, isTemplate, isTaxable, paytax, date.Date, to_balance, from_balance, trans_id);
                     if (secondResult > 0)
                     {
@@ -1859,7 +1856,7 @@ namespace NorlaLia
 
             return balance;
         }
-        private void BalanceUpdate1(decimal amount, personalDataSet.accountsRow from, personalDataSet.accountsRow to)
+        private void BalanceUpdate(decimal amount, personalDataSet.accountsRow from, personalDataSet.accountsRow to)
         {
             acc_adapter.ChangeBalance(amount, from.accountid);
             acc_adapter.ChangeBalance(-(amount), to.accountid);
@@ -1933,7 +1930,7 @@ namespace NorlaLia
             this.TransactionDelete(this.transaction);
             // Only withdrawals (type 1) can have an Add to Asset child; CreateTransaction never
             // creates one for templates.
-            if (this.transaction.type == 1 && (!isTemplate))
+            if (this.transaction.type == WITHDRAWAL && (!isTemplate))
             {
                 DeleteChildTransaction(this.transaction);
 
@@ -1952,8 +1949,8 @@ namespace NorlaLia
         }
         private void TransactionDelete(personalDataSet.transactionsRow tr)    // balance - off - db delete
         {
-            NorlaLia.personalDataSetTableAdapters.transactionsTableAdapter HA = new NorlaLia.personalDataSetTableAdapters.transactionsTableAdapter();
-            NorlaLia.personalDataSetTableAdapters.accountsTableAdapter AA = new NorlaLia.personalDataSetTableAdapters.accountsTableAdapter();
+            NorlaLia.personalDataSetTableAdapters.transactionsTableAdapter transactionsAdapter = new NorlaLia.personalDataSetTableAdapters.transactionsTableAdapter();
+            NorlaLia.personalDataSetTableAdapters.accountsTableAdapter accountsAdapter = new NorlaLia.personalDataSetTableAdapters.accountsTableAdapter();
 
             decimal amount = 0;
             // This reverses what InsertInDatabase applied. Deleting a withdrawal of 50 passes +50
@@ -1973,15 +1970,15 @@ namespace NorlaLia
                 default:
                     break;
             }
-            AA.ChangeBalance(amount, tr.fromaccountid);
-            AA.ChangeBalance(-(amount), tr.toaccountid);
-            HA.UpdateIsDelete(true, tr.transactionid);
-            HA.DeleteTransferSecondTransaction(true, tr.transactionid);
+            accountsAdapter.ChangeBalance(amount, tr.fromaccountid);
+            accountsAdapter.ChangeBalance(-(amount), tr.toaccountid);
+            transactionsAdapter.UpdateIsDelete(true, tr.transactionid);
+            transactionsAdapter.DeleteTransferSecondTransaction(true, tr.transactionid);
             DateTime date = tr.transactiondate;
-            HA.UpdateFromBalance(amount, date, observer.UserID, tr.fromaccountid, date, observer.UserID, tr.fromaccountid, tr.transactionid);
-            HA.UpdateToBalance(amount, date, observer.UserID, tr.fromaccountid, date, observer.UserID, tr.fromaccountid, tr.transactionid);
-            HA.UpdateFromBalance(-(amount), date, observer.UserID, tr.toaccountid, date, observer.UserID, tr.toaccountid, tr.transactionid);
-            HA.UpdateToBalance(-(amount), date, observer.UserID, tr.toaccountid, date, observer.UserID, tr.toaccountid, tr.transactionid);
+            transactionsAdapter.UpdateFromBalance(amount, date, observer.UserID, tr.fromaccountid, date, observer.UserID, tr.fromaccountid, tr.transactionid);
+            transactionsAdapter.UpdateToBalance(amount, date, observer.UserID, tr.fromaccountid, date, observer.UserID, tr.fromaccountid, tr.transactionid);
+            transactionsAdapter.UpdateFromBalance(-(amount), date, observer.UserID, tr.toaccountid, date, observer.UserID, tr.toaccountid, tr.transactionid);
+            transactionsAdapter.UpdateToBalance(-(amount), date, observer.UserID, tr.toaccountid, date, observer.UserID, tr.toaccountid, tr.transactionid);
         }
 
         void BalanceUpdate(decimal amount, int from_account_id, int to_account_id)

@@ -120,7 +120,7 @@ namespace NorlaLia
 
         private NodeTextBox ns_type;
 
-        private ContextMenuStrip transactiontMenuStrip;
+        private ContextMenuStrip transactionMenuStrip;
 
         private ToolStripMenuItem editTransactionToolStripMenuItem;
 
@@ -247,7 +247,7 @@ namespace NorlaLia
             this.button1 = new System.Windows.Forms.Button();
             this.button2 = new System.Windows.Forms.Button();
             this.btnPie = new System.Windows.Forms.Button();
-            this.transactiontMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.transactionMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.editTransactionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deleteTransactionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newDepositToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -256,7 +256,7 @@ namespace NorlaLia
             this.pnlMain.SuspendLayout();
             this.cmsReminder.SuspendLayout();
             this.pnlTop.SuspendLayout();
-            this.transactiontMenuStrip.SuspendLayout();
+            this.transactionMenuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
             // pnlMain
@@ -672,7 +672,7 @@ namespace NorlaLia
             this.btnSaveAsHTML.Size = new System.Drawing.Size(36, 32);
             this.btnSaveAsHTML.TabIndex = 5;
             this.btnSaveAsHTML.UseVisualStyleBackColor = false;
-            this.btnSaveAsHTML.Click += new System.EventHandler(this.button3_Click);
+            this.btnSaveAsHTML.Click += new System.EventHandler(this.btnSaveAsHTML_Click);
             // 
             // button1
             // 
@@ -716,9 +716,9 @@ namespace NorlaLia
             this.btnPie.Visible = false;
             this.btnPie.Click += new System.EventHandler(this.btnPie_Click);
             // 
-            // transactiontMenuStrip
+            // transactionMenuStrip
             // 
-            this.transactiontMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[]
+            this.transactionMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[]
                                                           {
                                                               this.editTransactionToolStripMenuItem,
                                                               this.deleteTransactionToolStripMenuItem,
@@ -726,8 +726,8 @@ namespace NorlaLia
                                                               this.newWithdrawalToolStripMenuItem,
                                                               this.newTransferToolStripMenuItem
                                                           });
-            this.transactiontMenuStrip.Name = "contextMenuStrip1";
-            this.transactiontMenuStrip.Size = new System.Drawing.Size(176, 114);
+            this.transactionMenuStrip.Name = "contextMenuStrip1";
+            this.transactionMenuStrip.Size = new System.Drawing.Size(176, 114);
             // 
             // editTransactionToolStripMenuItem
             // 
@@ -777,7 +777,7 @@ namespace NorlaLia
             this.pnlMain.ResumeLayout(false);
             this.cmsReminder.ResumeLayout(false);
             this.pnlTop.ResumeLayout(false);
-            this.transactiontMenuStrip.ResumeLayout(false);
+            this.transactionMenuStrip.ResumeLayout(false);
             this.ResumeLayout(false);
         }
 
@@ -794,11 +794,11 @@ namespace NorlaLia
 
             // Each sortable column carries its TransactionModel.Sorting value in Tag. The icon
             // column at index 4 gets no tag.
-            tvaTransactions.Columns[0].Tag = 1;
-            tvaTransactions.Columns[1].Tag = 2;
-            tvaTransactions.Columns[2].Tag = 3;
-            tvaTransactions.Columns[3].Tag = 4;
-            tvaTransactions.Columns[5].Tag = 5;
+            tvaTransactions.Columns[0].Tag = TransactionModel.Sorting.Name;
+            tvaTransactions.Columns[1].Tag = TransactionModel.Sorting.Payee;
+            tvaTransactions.Columns[2].Tag = TransactionModel.Sorting.Date;
+            tvaTransactions.Columns[3].Tag = TransactionModel.Sorting.Amount;
+            tvaTransactions.Columns[5].Tag = TransactionModel.Sorting.Type;
 
             tvaReminder.Font = Fonts.GetFont();
             tvaTransactions.Font = Fonts.GetFont();
@@ -1117,20 +1117,20 @@ namespace NorlaLia
             if (tmp.Count > 0)
             {
                 var labels = new string[tmp.Count];
-                var seriesProduction2006 = new double[tmp.Count];
-                var seriesProduction2007 = new double[tmp.Count];
+                var incomeValues = new double[tmp.Count];
+                var expenseValues = new double[tmp.Count];
 
                 for (int i = 0; i < tmp.Count; ++i)
                 {
                     labels[i] = reports.GetTitle(tmp[i]);
                     // The decimal amounts are converted to double for the chart.
-                    seriesProduction2006[i] = (double) tmp[i].Income;
-                    seriesProduction2007[i] = (double) tmp[i].Expense;
+                    incomeValues[i] = (double) tmp[i].Income;
+                    expenseValues[i] = (double) tmp[i].Expense;
                 }
 
                 ucZedGraph1.DrawDoublePieChart(graphTitle,
-                                               "Income", seriesProduction2006, labels,
-                                               "Expense", seriesProduction2007, labels);
+                                               "Income", incomeValues, labels,
+                                               "Expense", expenseValues, labels);
             }
         }
 
@@ -1145,17 +1145,17 @@ namespace NorlaLia
             if (tmp.Count > 0)
             {
                 var labels = new string[tmp.Count];
-                var seriesProduction2006 = new double[tmp.Count];
-                var seriesProduction2007 = new double[tmp.Count];
+                var incomeValues = new double[tmp.Count];
+                var expenseValues = new double[tmp.Count];
 
                 for (int i = 0; i < tmp.Count; ++i)
                 {
                     labels[i] = reports.GetTitle(tmp[i]);
-                    seriesProduction2006[i] = (double) tmp[i].Income;
-                    seriesProduction2007[i] = (double) tmp[i].Expense;
+                    incomeValues[i] = (double) tmp[i].Income;
+                    expenseValues[i] = (double) tmp[i].Expense;
                 }
 
-                ucZedGraph1.DrawDoubleBar(graphTitle, "", "", labels, seriesProduction2006, seriesProduction2007,
+                ucZedGraph1.DrawDoubleBar(graphTitle, "", "", labels, incomeValues, expenseValues,
                                           "Income", "Expense",
                                           Color.Green, Color.Red);
             }
@@ -1211,7 +1211,7 @@ namespace NorlaLia
 
         private void addToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            observer.NotifyEnter(new UCTransaction(1, true));
+            observer.NotifyEnter(new UCTransaction(UCTransaction.WITHDRAWAL, true));
         }
 
         /// <summary>
@@ -1229,8 +1229,7 @@ namespace NorlaLia
         private void LoadReminders()
         {
             var ri = new ReminderInterface(userid, null, null, htAccount, htCategory, htPayee);
-            var rm = new ReminderModel(ri);
-            tvaReminder.Model = rm;
+            tvaReminder.Model = new ReminderModel(ri);
         }
 
         /// <summary>
@@ -1267,7 +1266,7 @@ namespace NorlaLia
             {
                 // The click position is relative to the tree, so the tree's location is added to
                 // place the menu in this control's coordinates.
-                transactiontMenuStrip.Show(this, e.X + this.tvaTransactions.Location.X,
+                transactionMenuStrip.Show(this, e.X + this.tvaTransactions.Location.X,
                                            e.Y + this.tvaTransactions.Location.Y);
 
                 // Edit and Delete need a selected row, so they are hidden without one.
@@ -1286,17 +1285,17 @@ namespace NorlaLia
 
         private void newDepositToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            observer.NotifyEnter(new UCTransaction(2));
+            observer.NotifyEnter(new UCTransaction(UCTransaction.DEPOSIT));
         }
 
         private void newWithdrawalToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            observer.NotifyEnter(new UCTransaction(1));
+            observer.NotifyEnter(new UCTransaction(UCTransaction.WITHDRAWAL));
         }
 
         private void newTransferToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            observer.NotifyEnter(new UCTransaction(3));
+            observer.NotifyEnter(new UCTransaction(UCTransaction.TRANSFER));
         }
 
         /// <summary>
@@ -1315,19 +1314,19 @@ namespace NorlaLia
         {
             // Reads the selection before asking for confirmation, so the same row is deleted
             // whatever happens while the dialog is open.
-            var ti = (TransactionItem) tvaTransactions.SelectedNode.Tag;
+            var item = (TransactionItem) tvaTransactions.SelectedNode.Tag;
             if (MessageBox.Show("Are you sure to delete the transaction?", "Deleting transaction",
                                 MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                TransactionDelete(ti);
+                TransactionDelete(item);
 
                 // For type 1, a single child row is removed as well, through the same
                 // balance-adjusting path. With zero or several children, only the selected row is
                 // deleted.
-                if (ti.Type == 1)
+                if (item.Type == UCTransaction.WITHDRAWAL)
                 {
                     var tableadapter = new transactionsTableAdapter();
-                    personalDataSet.transactionsDataTable dt = tableadapter.GetChildTransactions(ti.Id);
+                    personalDataSet.transactionsDataTable dt = tableadapter.GetChildTransactions(item.Id);
 
                     if (dt.Rows.Count == 1)
                         TransactionDelete(new TransactionItem(dt[0]));
@@ -1338,7 +1337,7 @@ namespace NorlaLia
             }
         }
 
-        private void TransactionDelete(TransactionItem ti)
+        private void TransactionDelete(TransactionItem item)
         {
             var tta = new transactionsTableAdapter();
             var ata = new accountsTableAdapter();
@@ -1348,50 +1347,50 @@ namespace NorlaLia
             // Deposit (2) and New Transfer (3) items pass to UCTransaction. Any other code leaves
             // amount at 0, so no balance moves. For example, type 2 with Amount 50 gives -50, and
             // type 1 with Amount 50 gives 50.
-            switch (ti.Type)
+            switch (item.Type)
             {
-                case 1:
-                    amount = ti.Amount;
+                case UCTransaction.WITHDRAWAL:
+                    amount = item.Amount;
                     break;
-                case 2:
-                    amount = -ti.Amount;
+                case UCTransaction.DEPOSIT:
+                    amount = -item.Amount;
                     break;
-                case 3:
-                    amount = ti.Amount;
+                case UCTransaction.TRANSFER:
+                    amount = item.Amount;
                     break;
             }
 
             //balance
 
-            ata.UpdateBalance((decimal) ata.GetBalance(ti.FromAccountId) + amount, ti.FromAccountId);
+            ata.UpdateBalance((decimal) ata.GetBalance(item.FromAccountId) + amount, item.FromAccountId);
             // The to-account moves opposite to the from-account, so the sum of both balances is
             // unchanged. With amount -50, the from-account drops by 50 and the to-account rises by
             // 50.
-            ata.UpdateBalance((decimal) ata.GetBalance(ti.ToAccountId) - amount, ti.ToAccountId);
+            ata.UpdateBalance((decimal) ata.GetBalance(item.ToAccountId) - amount, item.ToAccountId);
 
             //delete
 
-            tta.UpdateIsDelete(true, ti.Id);
+            tta.UpdateIsDelete(true, item.Id);
             // Runs after both account balances are adjusted. It marks this row and its transfer
             // partner as deleted rather than removing them.
-            tta.DeleteTransferSecondTransaction(true, ti.Id);
+            tta.DeleteTransferSecondTransaction(true, item.Id);
 
             //balance table
 
-            DateTime date = DateTime.ParseExact(ti.TransactionDate, observer.usersettings.DateTimeFormat, null);
+            DateTime date = DateTime.ParseExact(item.TransactionDate, observer.usersettings.DateTimeFormat, null);
 
             //from account
-            tta.UpdateFromBalance(amount, date, userid, ti.FromAccountId, date, observer.UserID, ti.FromAccountId,
-                                  ti.Id);
+            tta.UpdateFromBalance(amount, date, userid, item.FromAccountId, date, observer.UserID, item.FromAccountId,
+                                  item.Id);
             // The from-account's running balances use the same signed amount and date as the
             // account balance above. Both the from and to balance queries run, in that order.
-            tta.UpdateToBalance(amount, date, userid, ti.FromAccountId, date, observer.UserID, ti.FromAccountId, ti.Id);
+            tta.UpdateToBalance(amount, date, userid, item.FromAccountId, date, observer.UserID, item.FromAccountId, item.Id);
 
             //to account
-            tta.UpdateFromBalance(-amount, date, userid, ti.ToAccountId, date, observer.UserID, ti.ToAccountId, ti.Id);
+            tta.UpdateFromBalance(-amount, date, userid, item.ToAccountId, date, observer.UserID, item.ToAccountId, item.Id);
             // The mirror of the from-account updates, with the sign flipped, so each account's
             // running balances match its new balance.
-            tta.UpdateToBalance(-amount, date, userid, ti.ToAccountId, date, observer.UserID, ti.ToAccountId, ti.Id);
+            tta.UpdateToBalance(-amount, date, userid, item.ToAccountId, date, observer.UserID, item.ToAccountId, item.Id);
         }
 
         #endregion Components
@@ -1516,7 +1515,7 @@ namespace NorlaLia
         /// Only the group and transaction views export. For every other type, the button does
         /// nothing.
         /// </summary>
-        private void button3_Click(object sender, EventArgs e)
+        private void btnSaveAsHTML_Click(object sender, EventArgs e)
         {
             switch (type)
             {
@@ -1592,7 +1591,6 @@ namespace NorlaLia
 
                 string sum = @"<td></td><td></td><td></td><td class=""amount""></td>";
 
-                string name_rep = observer.Title;
                 string start = "", end = "";
                 if (observer.Start != null)
                 {
@@ -1600,7 +1598,7 @@ namespace NorlaLia
                     end = observer.End.Split(' ')[0];
                 }
 
-                string html = Observer.GetHtml(name_rep, start, end, head, sb.ToString(), sum);
+                string html = Observer.GetHtml(observer.Title, start, end, head, sb.ToString(), sum);
 
                 StreamWriter sw = File.CreateText(path);
 

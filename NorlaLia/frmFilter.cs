@@ -45,7 +45,7 @@ namespace NorlaLia
         private Hashtable htAccounts;
         private categoriesTableAdapter categoryAdapter;
         private accountsTableAdapter accountAdapter;
-        private DataTable cntTable;
+        private DataTable payeeTable;
         private personalDataSet.categoriesDataTable catTable;
         private personalDataSet.accountsDataTable accTable;
 
@@ -347,14 +347,14 @@ namespace NorlaLia
             CreateDataTable();
             // Each list is filled in the row order of its table. Other code reads list index i as
             // row i of that table.
-            LoadChkBoxListHashTable(cntTable, htPayee, clbPayee);
+            LoadChkBoxListHashTable(payeeTable, htPayee, clbPayee);
             LoadChkBoxListHashTable(catTable, htCategories, clbCategories);
             LoadChkBoxListHashTable(accTable, htAccounts, clbAccounts);
         }
 
         private void CreateDataTable()
         {
-            cntTable = accountAdapter.GetContactAccountIDNameByUserID(observer.UserID);
+            payeeTable = accountAdapter.GetContactAccountIDNameByUserID(observer.UserID);
             catTable = categoryAdapter.GetCategoryIDNameByUserID(observer.UserID);
             accTable = accountAdapter.GetAccountIDNameByUserID(observer.UserID);
         }
@@ -466,7 +466,7 @@ namespace NorlaLia
             // sees the new filter. A missing table is created and kept in its field.
             LoadHashTable(clbAccounts, accTable, ref htAccounts);
             LoadHashTable(clbCategories, catTable, ref htCategories);
-            LoadHashTable(clbPayee, cntTable, ref htPayee);
+            LoadHashTable(clbPayee, payeeTable, ref htPayee);
             this.Close();
         }
 

@@ -7,8 +7,7 @@ namespace NorlaLia.HelperClasses
         {
             DateTime ret = new DateTime(cur.Ticks);
             personalDataSetTableAdapters.frequencyTableAdapter frequencyTA = new personalDataSetTableAdapters.frequencyTableAdapter();
-            personalDataSet.frequencyDataTable frequency_table = new personalDataSet.frequencyDataTable();
-            frequency_table = frequencyTA.GetFrequency(frequency);
+            personalDataSet.frequencyDataTable frequency_table = frequencyTA.GetFrequency(frequency);
             // Exactly one frequency row must match; none or several throws.
             if (frequency_table.Rows.Count == 1)
             {
@@ -49,7 +48,7 @@ namespace NorlaLia.HelperClasses
             bool update = true;
             // A remaining count of -1 means the reminder repeats forever and is never counted
             // down.
-            if (r.remaining != -1)
+            if (r.remaining != UCTransaction.CONTINUOUS)
             {
                 r.remaining -= 1;
                 if (r.remaining == 0)
