@@ -375,7 +375,7 @@ namespace NorlaLia
 			this.btnHomeAccountList.Size = new Size(108, 24);
 			this.btnHomeAccountList.TabIndex = 22;
 			this.btnHomeAccountList.Text = "Account List";
-			this.btnHomeAccountList.Click += new System.EventHandler(this.button1_Click);
+			this.btnHomeAccountList.Click += new System.EventHandler(this.btnAccountList_Click);
 			this.btnHomeAccountList.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnHomeAccountList.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnHomeAccountNew
@@ -387,7 +387,7 @@ namespace NorlaLia
 			this.btnHomeAccountNew.Size = new Size(108, 24);
 			this.btnHomeAccountNew.TabIndex = 23;
 			this.btnHomeAccountNew.Text = "New Account";
-			this.btnHomeAccountNew.Click += new System.EventHandler(this.button3_Click);
+			this.btnHomeAccountNew.Click += new System.EventHandler(this.btnAccountNew_Click);
 			this.btnHomeAccountNew.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnHomeAccountNew.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnHomeNetWorth
@@ -430,7 +430,7 @@ namespace NorlaLia
 			this.btnHomeNewTransaction.Size = new Size(108, 24);
 			this.btnHomeNewTransaction.TabIndex = 28;
 			this.btnHomeNewTransaction.Text = "New Transaction";
-			this.btnHomeNewTransaction.Click += new System.EventHandler(this.button9_Click);
+			this.btnHomeNewTransaction.Click += new System.EventHandler(this.btnWithdraw_Click);
 			this.btnHomeNewTransaction.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnHomeNewTransaction.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnHomeToday
@@ -442,7 +442,7 @@ namespace NorlaLia
 			this.btnHomeToday.Size = new Size(108, 24);
 			this.btnHomeToday.TabIndex = 29;
 			this.btnHomeToday.Text = "Today";
-			this.btnHomeToday.Click += new System.EventHandler(this.button1_Click_1);
+			this.btnHomeToday.Click += new System.EventHandler(this.btnToday_Click);
 			this.btnHomeToday.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnHomeToday.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// panel40
@@ -473,7 +473,7 @@ namespace NorlaLia
 			this.btnHomeReports.Size = new Size(108, 24);
 			this.btnHomeReports.TabIndex = 33;
 			this.btnHomeReports.Text = "Reports";
-			this.btnHomeReports.Click += new System.EventHandler(this.button21_Click);
+			this.btnHomeReports.Click += new System.EventHandler(this.btnHomeReports_Click);
 			this.btnHomeReports.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnHomeReports.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnHomeCashFlow
@@ -485,7 +485,7 @@ namespace NorlaLia
 			this.btnHomeCashFlow.Size = new Size(108, 24);
 			this.btnHomeCashFlow.TabIndex = 34;
 			this.btnHomeCashFlow.Text = "Cash Flow";
-			this.btnHomeCashFlow.Click += new System.EventHandler(this.button32_Click);
+			this.btnHomeCashFlow.Click += new System.EventHandler(this.btnReportMonthly_Click);
 			this.btnHomeCashFlow.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnHomeCashFlow.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// panel42
@@ -528,7 +528,7 @@ namespace NorlaLia
 			this.btnHomeExit.Size = new Size(108, 24);
 			this.btnHomeExit.TabIndex = 39;
 			this.btnHomeExit.Text = "Exit";
-			this.btnHomeExit.Click += new System.EventHandler(this.button7_Click_1);
+			this.btnHomeExit.Click += new System.EventHandler(this.btnHomeExit_Click);
 			this.btnHomeExit.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnHomeExit.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// panel44
@@ -593,7 +593,7 @@ namespace NorlaLia
 			this.btnAccountList.Size = new Size(108, 24);
 			this.btnAccountList.TabIndex = 48;
 			this.btnAccountList.Text = "Account List";
-			this.btnAccountList.Click += new System.EventHandler(this.button1_Click);
+			this.btnAccountList.Click += new System.EventHandler(this.btnAccountList_Click);
 			this.btnAccountList.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnAccountList.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnAccountNew
@@ -605,7 +605,7 @@ namespace NorlaLia
 			this.btnAccountNew.Size = new Size(108, 24);
 			this.btnAccountNew.TabIndex = 49;
 			this.btnAccountNew.Text = "New Account";
-			this.btnAccountNew.Click += new System.EventHandler(this.button3_Click);
+			this.btnAccountNew.Click += new System.EventHandler(this.btnAccountNew_Click);
 			this.btnAccountNew.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnAccountNew.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnAccountTransaction
@@ -629,7 +629,7 @@ namespace NorlaLia
 			this.btnAccountReport.Size = new Size(108, 24);
 			this.btnAccountReport.TabIndex = 51;
 			this.btnAccountReport.Text = "Account Report";
-			this.btnAccountReport.Click += new System.EventHandler(this.button6_Click);
+			this.btnAccountReport.Click += new System.EventHandler(this.btnReportAccount_Click);
 			this.btnAccountReport.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnAccountReport.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// panel6
@@ -662,10 +662,10 @@ namespace NorlaLia
 			this.btnBankList.Size = new Size(108, 24);
 			this.btnBankList.TabIndex = 55;
 			this.btnBankList.Text = "Bank List";
-			this.btnBankList.Click += new System.EventHandler(this.button11_Click);
+			this.btnBankList.Click += new System.EventHandler(this.btnBankList_Click);
 			this.btnBankList.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnBankList.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
-			this.btnBankList.MouseHover += new System.EventHandler(this.button11_MouseHover);
+			this.btnBankList.MouseHover += new System.EventHandler(this.btnBankList_MouseHover);
 			// btnBankAdd
 			this.btnBankAdd.BackgroundImageLayout = ImageLayout.Stretch;
 			this.btnBankAdd.FlatAppearance.BorderSize = 0;
@@ -814,10 +814,10 @@ namespace NorlaLia
 			this.btnWithdraw.Size = new Size(108, 24);
 			this.btnWithdraw.TabIndex = 71;
 			this.btnWithdraw.Text = "Withdrawal";
-			this.btnWithdraw.Click += new System.EventHandler(this.button9_Click);
+			this.btnWithdraw.Click += new System.EventHandler(this.btnWithdraw_Click);
 			this.btnWithdraw.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnWithdraw.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
-			this.btnWithdraw.MouseEnter += new System.EventHandler(this.button9_MouseEnter);
+			this.btnWithdraw.MouseEnter += new System.EventHandler(this.btnWithdraw_MouseEnter);
 			// btnDeposit
 			this.btnDeposit.BackgroundImageLayout = ImageLayout.Stretch;
 			this.btnDeposit.FlatAppearance.BorderSize = 0;
@@ -827,7 +827,7 @@ namespace NorlaLia
 			this.btnDeposit.Size = new Size(108, 24);
 			this.btnDeposit.TabIndex = 72;
 			this.btnDeposit.Text = "Deposit";
-			this.btnDeposit.Click += new System.EventHandler(this.button2_Click);
+			this.btnDeposit.Click += new System.EventHandler(this.btnDeposit_Click);
 			this.btnDeposit.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnDeposit.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnTransfer
@@ -839,7 +839,7 @@ namespace NorlaLia
 			this.btnTransfer.Size = new Size(108, 24);
 			this.btnTransfer.TabIndex = 73;
 			this.btnTransfer.Text = "Transfer";
-			this.btnTransfer.Click += new System.EventHandler(this.button10_Click);
+			this.btnTransfer.Click += new System.EventHandler(this.btnTransfer_Click);
 			this.btnTransfer.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnTransfer.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// panel14
@@ -871,7 +871,7 @@ namespace NorlaLia
 			this.btnToday.Size = new Size(108, 24);
 			this.btnToday.TabIndex = 77;
 			this.btnToday.Text = "Today";
-			this.btnToday.Click += new System.EventHandler(this.button1_Click_1);
+			this.btnToday.Click += new System.EventHandler(this.btnToday_Click);
 			this.btnToday.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnToday.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnLast7Days
@@ -883,7 +883,7 @@ namespace NorlaLia
 			this.btnLast7Days.Size = new Size(108, 24);
 			this.btnLast7Days.TabIndex = 78;
 			this.btnLast7Days.Text = "Last 7 Days";
-			this.btnLast7Days.Click += new System.EventHandler(this.button28_Click);
+			this.btnLast7Days.Click += new System.EventHandler(this.btnLast7Days_Click);
 			this.btnLast7Days.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnLast7Days.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// button18
@@ -895,7 +895,7 @@ namespace NorlaLia
 			this.button18.Size = new Size(108, 24);
 			this.button18.TabIndex = 79;
 			this.button18.Text = "All";
-			this.button18.Click += new System.EventHandler(this.button12_Click);
+			this.button18.Click += new System.EventHandler(this.button18_Click);
 			this.button18.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.button18.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// panel16
@@ -926,7 +926,7 @@ namespace NorlaLia
 			this.btnReminder.Size = new Size(108, 24);
 			this.btnReminder.TabIndex = 83;
 			this.btnReminder.Text = "Reminders";
-			this.btnReminder.Click += new System.EventHandler(this.button17_Click);
+			this.btnReminder.Click += new System.EventHandler(this.btnReminder_Click);
 			this.btnReminder.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnReminder.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnAddReminder
@@ -938,7 +938,7 @@ namespace NorlaLia
 			this.btnAddReminder.Size = new Size(108, 24);
 			this.btnAddReminder.TabIndex = 84;
 			this.btnAddReminder.Text = "New Reminder";
-			this.btnAddReminder.Click += new System.EventHandler(this.button10_Click_2);
+			this.btnAddReminder.Click += new System.EventHandler(this.btnAddReminder_Click);
 			this.btnAddReminder.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnAddReminder.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// panel18
@@ -1016,7 +1016,7 @@ namespace NorlaLia
 			this.btnReportAccount.Size = new Size(108, 24);
 			this.btnReportAccount.TabIndex = 95;
 			this.btnReportAccount.Text = "By Account";
-			this.btnReportAccount.Click += new System.EventHandler(this.button6_Click);
+			this.btnReportAccount.Click += new System.EventHandler(this.btnReportAccount_Click);
 			this.btnReportAccount.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnReportAccount.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnReportPayee
@@ -1028,7 +1028,7 @@ namespace NorlaLia
 			this.btnReportPayee.Size = new Size(108, 24);
 			this.btnReportPayee.TabIndex = 96;
 			this.btnReportPayee.Text = "By Payee";
-			this.btnReportPayee.Click += new System.EventHandler(this.button7_Click);
+			this.btnReportPayee.Click += new System.EventHandler(this.btnReportPayee_Click);
 			this.btnReportPayee.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnReportPayee.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnReportCategory
@@ -1040,7 +1040,7 @@ namespace NorlaLia
 			this.btnReportCategory.Size = new Size(108, 24);
 			this.btnReportCategory.TabIndex = 97;
 			this.btnReportCategory.Text = "By Category";
-			this.btnReportCategory.Click += new System.EventHandler(this.button8_Click);
+			this.btnReportCategory.Click += new System.EventHandler(this.btnReportCategory_Click);
 			this.btnReportCategory.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnReportCategory.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// panel27
@@ -1084,7 +1084,7 @@ namespace NorlaLia
 			this.btnReportMonthly.Size = new Size(108, 24);
 			this.btnReportMonthly.TabIndex = 102;
 			this.btnReportMonthly.Text = "Monthly";
-			this.btnReportMonthly.Click += new System.EventHandler(this.button32_Click);
+			this.btnReportMonthly.Click += new System.EventHandler(this.btnReportMonthly_Click);
 			this.btnReportMonthly.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnReportMonthly.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnReportYearly
@@ -1096,7 +1096,7 @@ namespace NorlaLia
 			this.btnReportYearly.Size = new Size(108, 24);
 			this.btnReportYearly.TabIndex = 103;
 			this.btnReportYearly.Text = "Yearly";
-			this.btnReportYearly.Click += new System.EventHandler(this.button33_Click);
+			this.btnReportYearly.Click += new System.EventHandler(this.btnReportYearly_Click);
 			this.btnReportYearly.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnReportYearly.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// panel29
@@ -1127,7 +1127,7 @@ namespace NorlaLia
 			this.btnBudgetNew.Size = new Size(108, 24);
 			this.btnBudgetNew.TabIndex = 107;
 			this.btnBudgetNew.Text = "New Budget";
-			this.btnBudgetNew.Click += new System.EventHandler(this.button34_Click);
+			this.btnBudgetNew.Click += new System.EventHandler(this.btnBudgetNew_Click);
 			this.btnBudgetNew.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnBudgetNew.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnBudgets
@@ -1139,7 +1139,7 @@ namespace NorlaLia
 			this.btnBudgets.Size = new Size(108, 24);
 			this.btnBudgets.TabIndex = 108;
 			this.btnBudgets.Text = "Budgets";
-			this.btnBudgets.Click += new System.EventHandler(this.button35_Click);
+			this.btnBudgets.Click += new System.EventHandler(this.btnBudgets_Click);
 			this.btnBudgets.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnBudgets.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// panel31
@@ -1216,7 +1216,7 @@ namespace NorlaLia
 			this.btnContactNew.Size = new Size(108, 24);
 			this.btnContactNew.TabIndex = 119;
 			this.btnContactNew.Text = "New Contact";
-			this.btnContactNew.Click += new System.EventHandler(this.button15_Click);
+			this.btnContactNew.Click += new System.EventHandler(this.btnContactNew_Click);
 			this.btnContactNew.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnContactNew.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnContactView
@@ -1228,7 +1228,7 @@ namespace NorlaLia
 			this.btnContactView.Size = new Size(108, 24);
 			this.btnContactView.TabIndex = 120;
 			this.btnContactView.Text = "Contact List";
-			this.btnContactView.Click += new System.EventHandler(this.button16_Click);
+			this.btnContactView.Click += new System.EventHandler(this.btnContactView_Click);
 			this.btnContactView.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnContactView.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// panel53
@@ -1259,7 +1259,7 @@ namespace NorlaLia
 			this.btnGroupNew.Size = new Size(108, 24);
 			this.btnGroupNew.TabIndex = 124;
 			this.btnGroupNew.Text = "New Group";
-			this.btnGroupNew.Click += new System.EventHandler(this.button24_Click);
+			this.btnGroupNew.Click += new System.EventHandler(this.btnGroupNew_Click);
 			this.btnGroupNew.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnGroupNew.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnGroupView
@@ -1271,7 +1271,7 @@ namespace NorlaLia
 			this.btnGroupView.Size = new Size(108, 24);
 			this.btnGroupView.TabIndex = 125;
 			this.btnGroupView.Text = "Group List";
-			this.btnGroupView.Click += new System.EventHandler(this.button23_Click);
+			this.btnGroupView.Click += new System.EventHandler(this.btnGroupView_Click);
 			this.btnGroupView.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnGroupView.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// panel55
@@ -1314,7 +1314,7 @@ namespace NorlaLia
 			this.btnPayeeReport.Size = new Size(108, 24);
 			this.btnPayeeReport.TabIndex = 130;
 			this.btnPayeeReport.Text = "Payee Report";
-			this.btnPayeeReport.Click += new System.EventHandler(this.button7_Click);
+			this.btnPayeeReport.Click += new System.EventHandler(this.btnReportPayee_Click);
 			this.btnPayeeReport.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnPayeeReport.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// panel71
@@ -1387,7 +1387,7 @@ namespace NorlaLia
 			this.btnCatIncomeView.Size = new Size(108, 24);
 			this.btnCatIncomeView.TabIndex = 141;
 			this.btnCatIncomeView.Text = "Income List";
-			this.btnCatIncomeView.Click += new System.EventHandler(this.button14_Click);
+			this.btnCatIncomeView.Click += new System.EventHandler(this.btnCatIncomeView_Click);
 			this.btnCatIncomeView.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnCatIncomeView.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnCatIncomeNew
@@ -1399,7 +1399,7 @@ namespace NorlaLia
 			this.btnCatIncomeNew.Size = new Size(108, 24);
 			this.btnCatIncomeNew.TabIndex = 142;
 			this.btnCatIncomeNew.Text = "New Income";
-			this.btnCatIncomeNew.Click += new System.EventHandler(this.button19_Click);
+			this.btnCatIncomeNew.Click += new System.EventHandler(this.btnCatIncomeNew_Click);
 			this.btnCatIncomeNew.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnCatIncomeNew.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// panel61
@@ -1430,7 +1430,7 @@ namespace NorlaLia
 			this.btnCatExpenseView.Size = new Size(108, 24);
 			this.btnCatExpenseView.TabIndex = 146;
 			this.btnCatExpenseView.Text = "Expense List";
-			this.btnCatExpenseView.Click += new System.EventHandler(this.button13_Click);
+			this.btnCatExpenseView.Click += new System.EventHandler(this.btnCatExpenseView_Click);
 			this.btnCatExpenseView.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnCatExpenseView.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnCatExpenseNew
@@ -1473,7 +1473,7 @@ namespace NorlaLia
 			this.btnCatTransferView.Size = new Size(108, 24);
 			this.btnCatTransferView.TabIndex = 151;
 			this.btnCatTransferView.Text = "Transfer List";
-			this.btnCatTransferView.Click += new System.EventHandler(this.button30_Click);
+			this.btnCatTransferView.Click += new System.EventHandler(this.btnCatTransferView_Click);
 			this.btnCatTransferView.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnCatTransferView.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// btnCatTransferNew
@@ -1485,7 +1485,7 @@ namespace NorlaLia
 			this.btnCatTransferNew.Size = new Size(108, 24);
 			this.btnCatTransferNew.TabIndex = 152;
 			this.btnCatTransferNew.Text = "New Transfer";
-			this.btnCatTransferNew.Click += new System.EventHandler(this.button29_Click);
+			this.btnCatTransferNew.Click += new System.EventHandler(this.btnCatTransferNew_Click);
 			this.btnCatTransferNew.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnCatTransferNew.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// panel65
@@ -1636,7 +1636,7 @@ namespace NorlaLia
 			this.btnLoanCalculator.Size = new Size(108, 24);
 			this.btnLoanCalculator.TabIndex = 168;
 			this.btnLoanCalculator.Text = "Loan Calculator";
-			this.btnLoanCalculator.Click += new System.EventHandler(this.button1_Click_2);
+			this.btnLoanCalculator.Click += new System.EventHandler(this.btnLoanCalculator_Click);
 			this.btnLoanCalculator.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
 			this.btnLoanCalculator.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
 			// panel80

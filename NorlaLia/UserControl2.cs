@@ -398,10 +398,9 @@ namespace NorlaLia
 			return pnlTabs;
 		}
 
-		private void button1_Click(object sender, System.EventArgs e)
+		private void btnAccountList_Click(object sender, System.EventArgs e)
 		{
-			UCAccountView accountView = new UCAccountView();
-			observer.NotifyEnter(accountView);
+			observer.NotifyEnter(new UCAccountView());
 		}
 
 		private void panel11_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
@@ -409,71 +408,61 @@ namespace NorlaLia
 
 		}
 
-		private void button3_Click(object sender, System.EventArgs e)
+		private void btnAccountNew_Click(object sender, System.EventArgs e)
 		{
-			UCAccountCatSelect accountCatSelect = new UCAccountCatSelect();
-			observer.NotifyEnter(accountCatSelect);
+			observer.NotifyEnter(new UCAccountCatSelect());
 		}
 
-		private void button11_Click(object sender, System.EventArgs e)
+		private void btnBankList_Click(object sender, System.EventArgs e)
 		{
-			UCBankSelect bankList = new UCBankSelect();
-			observer.NotifyEnter(bankList);
+			observer.NotifyEnter(new UCBankSelect());
 		}
 
-		private void button9_Click(object sender, System.EventArgs e)
+		private void btnWithdraw_Click(object sender, System.EventArgs e)
 		{
-			// Deposit Panel
-			UCTransaction transaction = new UCTransaction(1, false);
-			observer.NotifyEnter(transaction);
+			observer.NotifyEnter(new UCTransaction(UCTransaction.WITHDRAWAL, false));
 		}
 
-		private void button2_Click(object sender, System.EventArgs e)
+		private void btnDeposit_Click(object sender, System.EventArgs e)
 		{
-			// Withdraw Panel
-			UCTransaction transaction = new UCTransaction(2, false);
-			observer.NotifyEnter(transaction);
+			observer.NotifyEnter(new UCTransaction(UCTransaction.DEPOSIT, false));
 		}
 
-		private void button10_Click(object sender, System.EventArgs e)
+		private void btnTransfer_Click(object sender, System.EventArgs e)
 		{
-			UCTransaction transaction = new UCTransaction(3, false);
-			observer.NotifyEnter(transaction);
+			observer.NotifyEnter(new UCTransaction(UCTransaction.TRANSFER, false));
 		}
 
-		private void button13_Click(object sender, System.EventArgs e)
+		private void btnCatExpenseView_Click(object sender, System.EventArgs e)
 		{
 			// The single-letter type codes are passed straight to the categories screens. The same
 			// "e", "i" and "t" codes are also used with CreateCategories.
 			ViewCategories("e");
 		}
 
-		private void button14_Click(object sender, System.EventArgs e)
+		private void btnCatIncomeView_Click(object sender, System.EventArgs e)
 		{
 			ViewCategories("i");
 		}
 
 		private void ViewCategories(string type)
 		{
-			UCCategoriesView categoryView = new UCCategoriesView(type);
-			observer.NotifyEnter(categoryView);
+			observer.NotifyEnter(new UCCategoriesView(type));
 		}
 
 		private void button10_Click_1(object sender, System.EventArgs e)
 		{
-			// Builds the same screen as button2_Click, with type 2.
-			UCTransaction transaction = new UCTransaction(2, false);
-			observer.NotifyEnter(transaction);
+			// Builds the same screen as btnDeposit_Click, with type 2.
+			observer.NotifyEnter(new UCTransaction(UCTransaction.DEPOSIT, false));
 		}
 
 		private void button2_Click_1(object sender, System.EventArgs e)
 		{
-			// Builds the same screen as button10_Click, with type 3.
-			UCTransaction transaction = new UCTransaction(3, false);
-			observer.NotifyEnter(transaction);
+			// Builds the same screen as btnTransfer_Click, with type 3.
+			observer.NotifyEnter(new UCTransaction(UCTransaction.TRANSFER, false));
 		}
 
-		private void button1_Click_1(object sender, System.EventArgs e)
+		private void btnToday_Click(object sender, System.EventArgs e)
 		{
 			// Start and End are both today, so the range covers a single day.
 			observer.Title = "Today's Transaction(s)";
@@ -484,28 +473,25 @@ namespace NorlaLia
 				NorlaLia.HelperClasses.LeftPanel.Expense);
 		}
 
-		private void button17_Click(object sender, System.EventArgs e)
+		private void btnReminder_Click(object sender, System.EventArgs e)
 		{
 			// Only the Title changes. The dates, filter and levels left on the observer from
 			// earlier are not reset.
 			observer.Title = "Recurring Transaction(s)";
-			UCTransactions transactions = new UCTransactions(ReportType.Reminder);
-			observer.NotifyEnter(transactions);
+			observer.NotifyEnter(new UCTransactions(ReportType.Reminder));
 		}
 
-		private void button15_Click(object sender, System.EventArgs e)
+		private void btnContactNew_Click(object sender, System.EventArgs e)
 		{
-			UCContactAddEdit contactAdd = new UCContactAddEdit();
-			observer.NotifyEnter(contactAdd);
+			observer.NotifyEnter(new UCContactAddEdit());
 		}
 
-		private void button16_Click(object sender, System.EventArgs e)
+		private void btnContactView_Click(object sender, System.EventArgs e)
 		{
-			UCContacts transactions = new UCContacts();
-			observer.NotifyEnter(transactions);
+			observer.NotifyEnter(new UCContacts());
 		}
 
-		private void button11_MouseHover(object sender, System.EventArgs e)
+		private void btnBankList_MouseHover(object sender, System.EventArgs e)
 		{
 			Button btn = (Button) sender;
 
@@ -514,13 +500,12 @@ namespace NorlaLia
 			btn.BackgroundImage = this.buttonBack;
 		}
 
-		private void button12_Click(object sender, System.EventArgs e)
+		private void button18_Click(object sender, System.EventArgs e)
 		{
-			UCTransactions transactions = new UCTransactions();
-			observer.NotifyEnter(transactions);
+			observer.NotifyEnter(new UCTransactions());
 		}
 
-		private void button19_Click(object sender, System.EventArgs e)
+		private void btnCatIncomeNew_Click(object sender, System.EventArgs e)
 		{
 			CreateCategories("i");
 		}
@@ -532,8 +517,7 @@ namespace NorlaLia
 
 		private void CreateCategories(string type)
 		{
-			UCCategories categories = new UCCategories(type);
-			observer.NotifyEnter(categories);
+			observer.NotifyEnter(new UCCategories(type));
 		}
 
 		private void button26_Click(object sender, System.EventArgs e)
@@ -544,15 +528,15 @@ namespace NorlaLia
 		{
 		}
 
-		private void button9_MouseEnter(object sender, System.EventArgs e)
+		private void btnWithdraw_MouseEnter(object sender, System.EventArgs e)
 		{
 			Button btn = (Button) sender;
-			// Same as button11_MouseHover but on enter: small image only, with no width check and
+			// Same as btnBankList_MouseHover but on enter: small image only, with no width check and
 			// no help tip.
 			btn.BackgroundImage = this.buttonBack;
 		}
 
-		private void button6_Click(object sender, System.EventArgs e)
+		private void btnReportAccount_Click(object sender, System.EventArgs e)
 		{
 
 			LevelTypes[] levels = new LevelTypes[3];
@@ -574,7 +558,7 @@ namespace NorlaLia
 			observer.NotifyEnter(new UCTransactions(ReportType.Group),NorlaLia.HelperClasses.LeftPanel.Expense);
 		}
 
-		private void button7_Click(object sender, System.EventArgs e)
+		private void btnReportPayee_Click(object sender, System.EventArgs e)
 		{
             LevelTypes[] levels = new LevelTypes[3];
 			levels[0] = LevelTypes.Payee;
@@ -593,7 +577,7 @@ namespace NorlaLia
 
 		}
 
-		private void button8_Click(object sender, System.EventArgs e)
+		private void btnReportCategory_Click(object sender, System.EventArgs e)
 		{
 
 			LevelTypes[] levels = new LevelTypes[2];
@@ -605,11 +589,10 @@ namespace NorlaLia
 			observer.Start = DateTime.Today.AddMonths(-1).ToString();
 			observer.UpdateFilter(2,LevelTypes.Month);
 
-			UCTransactions trans = new UCTransactions(ReportType.Group);
-			observer.NotifyEnter(trans,NorlaLia.HelperClasses.LeftPanel.Expense);
+			observer.NotifyEnter(new UCTransactions(ReportType.Group),NorlaLia.HelperClasses.LeftPanel.Expense);
 		}
 
-		private void button33_Click(object sender, System.EventArgs e)
+		private void btnReportYearly_Click(object sender, System.EventArgs e)
 		{
 
 			LevelTypes[] levels = new LevelTypes[2];
@@ -621,11 +604,10 @@ namespace NorlaLia
 			observer.Start = DateTime.Today.AddYears(-5).ToString();
 			observer.UpdateFilter(2,LevelTypes.Month);
 			observer.Title = "Yearly Report";
-			UCTransactions trans = new UCTransactions(ReportType.Group);
-			observer.NotifyEnter(trans,NorlaLia.HelperClasses.LeftPanel.Expense);
+			observer.NotifyEnter(new UCTransactions(ReportType.Group),NorlaLia.HelperClasses.LeftPanel.Expense);
 		}
 
-		private void button32_Click(object sender, System.EventArgs e)
+		private void btnReportMonthly_Click(object sender, System.EventArgs e)
 		{
 
 			LevelTypes[] levels = new LevelTypes[2];
@@ -638,33 +620,30 @@ namespace NorlaLia
 			observer.Start = DateTime.Today.AddYears(-1).ToString();
 			observer.UpdateFilter(2,LevelTypes.Month);
 
-			UCTransactions trans = new UCTransactions(ReportType.Group);
-			observer.NotifyEnter(trans,NorlaLia.HelperClasses.LeftPanel.Expense);
+			observer.NotifyEnter(new UCTransactions(ReportType.Group),NorlaLia.HelperClasses.LeftPanel.Expense);
 		}
 
-		private void button24_Click(object sender, System.EventArgs e)
+		private void btnGroupNew_Click(object sender, System.EventArgs e)
 		{
-			UCContactGroups contacts = new UCContactGroups(true);
-			observer.NotifyEnter(contacts);
+			observer.NotifyEnter(new UCContactGroups(true));
 		}
 
-		private void button23_Click(object sender, System.EventArgs e)
+		private void btnGroupView_Click(object sender, System.EventArgs e)
 		{
-			UCContactGroups contacts = new UCContactGroups();
-			observer.NotifyEnter(contacts);
+			observer.NotifyEnter(new UCContactGroups());
 		}
 
-		private void button30_Click(object sender, System.EventArgs e)
+		private void btnCatTransferView_Click(object sender, System.EventArgs e)
 		{
 		    ViewCategories("t");
 		}
 
-		private void button29_Click(object sender, System.EventArgs e)
+		private void btnCatTransferNew_Click(object sender, System.EventArgs e)
 		{
 		 	CreateCategories("t");
 		}
 
-		private void button28_Click(object sender, System.EventArgs e)
+		private void btnLast7Days_Click(object sender, System.EventArgs e)
 		{
 
 			observer.Title = "Last 7 days Transaction(s)";
@@ -677,14 +656,14 @@ namespace NorlaLia
 
 		}
 
-		private void button34_Click(object sender, System.EventArgs e)
+		private void btnBudgetNew_Click(object sender, System.EventArgs e)
 		{
 			// The budget panel is loaded before the screen is entered with the Budget side panel.
 			observer.LoadBudgetPanel();
 			observer.NotifyEnter(new UCBudgetNew(),NorlaLia.HelperClasses.LeftPanel.Budget);
 		}
 
-		private void button35_Click(object sender, System.EventArgs e)
+		private void btnBudgets_Click(object sender, System.EventArgs e)
 		{
 			observer.NotifyEnter(new UCBudgetHome());
 		}
@@ -728,8 +707,7 @@ namespace NorlaLia
 
 		private void btnBackup_Click(object sender, System.EventArgs e)
 		{
-			BackupRestore backupRestore = new BackupRestore();
-			backupRestore.Backup3();
+			new BackupRestore().Backup3();
 		}
 
 		private void btnBranchBrowse_Click(object sender, System.EventArgs e)
@@ -756,7 +734,7 @@ namespace NorlaLia
 			observer.NotifyEnter(new UCNetWorth());
 		}
 
-		private void button21_Click(object sender, System.EventArgs e)
+		private void btnHomeReports_Click(object sender, System.EventArgs e)
 		{
 			observer.NotifyEnter(new UCReportHome());
 		}
@@ -781,8 +759,7 @@ namespace NorlaLia
 			observer.End = DateTime.Today.ToString();
 			observer.Start = DateTime.Today.AddMonths(-1).ToString();
 			observer.UpdateFilter(2,LevelTypes.Month);
-			UCTransactions trans = new UCTransactions(ReportType.Group);
-			observer.NotifyEnter(trans,NorlaLia.HelperClasses.LeftPanel.Expense);
+			observer.NotifyEnter(new UCTransactions(ReportType.Group),NorlaLia.HelperClasses.LeftPanel.Expense);
 		}
 
 		private void btnUserManage_Click(object sender, System.EventArgs e)
@@ -811,22 +788,22 @@ namespace NorlaLia
 			CreateCategories("e");
 		}
 
-		private void button1_Click_2(object sender, System.EventArgs e)
+		private void btnLoanCalculator_Click(object sender, System.EventArgs e)
 		{
 			observer.NotifyEnter(new UCLoanCalculator());
 		}
 
-		private void button7_Click_1(object sender, System.EventArgs e)
+		private void btnHomeExit_Click(object sender, System.EventArgs e)
 		{
 			// Application.Exit closes every form of the program, not only this control.
 			Application.Exit();
 		}
 
-		private void button10_Click_2(object sender, System.EventArgs e)
+		private void btnAddReminder_Click(object sender, System.EventArgs e)
 		{
-			// Builds the same screen type as button9_Click, but passes true as the second
+			// Builds the same screen type as btnWithdraw_Click, but passes true as the second
 			// argument.
-			observer.NotifyEnter(new UCTransaction(1,true));
+			observer.NotifyEnter(new UCTransaction(UCTransaction.WITHDRAWAL,true));
 		}
 
 		private void btnAbout_Click(object sender, System.EventArgs e)

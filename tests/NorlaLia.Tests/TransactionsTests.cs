@@ -217,7 +217,7 @@ namespace NorlaLia.Tests
 			Assert.Equal(500m, bank.Income);
 			Assert.Equal(100m, bank.Expense);
 			Assert.Equal(400m, bank.Total);
-			// The group report without arguments (UserControl2's button12) loads the same state.
+			// The group report without arguments (UserControl2's button18_Click) loads the same state.
 			Assert.Equal(400m, Get<ReportInterface>(new UCTransactions(), "reports").GetRoots()[0].Total);
 		}
 
