@@ -10,10 +10,10 @@ namespace NorlaLia
     /// </summary>
     public class AccountModel : BaseTreeModel
     {
-        private AccountsInterface _groupinterface;
-        public AccountModel(AccountsInterface groupinterface)
+        private AccountsInterface _accountsInterface;
+        public AccountModel(AccountsInterface accountsInterface)
         {
-            this._groupinterface = groupinterface;
+            this._accountsInterface = accountsInterface;
         }
         private TreePath GetPath(BaseItem item)
         {
@@ -40,7 +40,7 @@ namespace NorlaLia
             if (treePath.IsEmpty())
             {
 
-                List<AccountItem> nodes = _groupinterface.GetRoots();
+                List<AccountItem> nodes = _accountsInterface.GetRoots();
                 if (nodes != null)
                     foreach (AccountItem node in nodes)
                         yield return node;
@@ -48,7 +48,7 @@ namespace NorlaLia
             else
             {
                 AccountItem parent = treePath.LastNode as AccountItem;
-                List<AccountItem> nodes = _groupinterface.GetChildren(parent);
+                List<AccountItem> nodes = _accountsInterface.GetChildren(parent);
                 if (nodes != null)
                     foreach (AccountItem node in nodes)
                         yield return node;

@@ -26,7 +26,7 @@ namespace NorlaLia
 
 		public System.Collections.Generic.List<AccountItem> GetRoots()
 		{
-			tabledata = (personalDataSet.accountsDataTable)GetTransaction();
+			tabledata = (personalDataSet.accountsDataTable)GetAccounts();
 			System.Collections.Generic.List<AccountItem> list = 
 				new System.Collections.Generic.List<AccountItem>(1000);
 			int previousId = -1;
@@ -81,9 +81,9 @@ namespace NorlaLia
 				return null; //No more children
 			
 			level = parent.Level + 1;
-			string strLecution = "level" + level;
-			int indexof = tabledata.Columns.IndexOf(strLecution);
-			if(indexof < 0)
+			string columnName = "level" + level;
+			int columnIndex = tabledata.Columns.IndexOf(columnName);
+			if(columnIndex < 0)
 				return null; //No Children
 
 			AccountItem item = new AccountItem();
@@ -91,7 +91,7 @@ namespace NorlaLia
 			// same table.
 			for(int i = parent.StartIndex; i <=parent.EndIndex; i++)
 			{
-				if(previousId == (int)tabledata[i][indexof])
+				if(previousId == (int)tabledata[i][columnIndex])
 					AddAccount(tabledata[i], item);
 				else 
 				{
@@ -103,7 +103,7 @@ namespace NorlaLia
 						item = new AccountItem(); //New object
 					}
 					start = i;
-					previousId = (int)tabledata[i][indexof];
+					previousId = (int)tabledata[i][columnIndex];
 					AddAccount(tabledata[i], item); //Add the row
 				}
 			}
@@ -140,7 +140,7 @@ namespace NorlaLia
 			}
 		}
 
-		public System.Data.DataTable GetTransaction()
+		public System.Data.DataTable GetAccounts()
 		{	
 			NorlaLia.personalDataSetTableAdapters.accountsTableAdapter adapter = 
 				new NorlaLia.personalDataSetTableAdapters.accountsTableAdapter();

@@ -28,7 +28,7 @@ namespace NorlaLia
 		{
 			// GetChildren reads the table cached here, and StartIndex/EndIndex index into it.
 			// GetRoots must run before GetChildren.
-			tabledata = (personalDataSet.categoriesDataTable)GetTransaction();
+			tabledata = (personalDataSet.categoriesDataTable)GetCategories();
 			List<CategoryItem> list = new List<CategoryItem>(1000);
 			// -1 means no group is open yet. An empty table returns an empty list.
 			int id = -1;
@@ -137,7 +137,7 @@ namespace NorlaLia
 
 		}
 
-		public DataTable GetTransaction()
+		public DataTable GetCategories()
 		{
 			personalDataSetTableAdapters.categoriesTableAdapter _tableAdapter = new NorlaLia.personalDataSetTableAdapters.categoriesTableAdapter();
 

@@ -5,12 +5,12 @@ namespace NorlaLia
 {
 	public class CategoryModel : BaseTreeModel
 	{
-        CategoryInterface _groupinterface;
+        CategoryInterface _categoryInterface;
 
-        public CategoryModel(CategoryInterface groupinterface)
+        public CategoryModel(CategoryInterface categoryInterface)
         {
             
-            _groupinterface = groupinterface;
+            _categoryInterface = categoryInterface;
 
         }
 
@@ -43,7 +43,7 @@ namespace NorlaLia
         {
             if (treePath.IsEmpty())
             {
-                List<CategoryItem> roots = _groupinterface.GetRoots();
+                List<CategoryItem> roots = _categoryInterface.GetRoots();
                 if (roots != null)
                 {
                     foreach (CategoryItem item in roots)
@@ -55,7 +55,7 @@ namespace NorlaLia
 
                 CategoryItem parent = treePath.LastNode as CategoryItem;
 
-                List<CategoryItem> children = _groupinterface.GetChildren(parent);
+                List<CategoryItem> children = _categoryInterface.GetChildren(parent);
                 if (children != null)
                 {
                     foreach (CategoryItem item in children)

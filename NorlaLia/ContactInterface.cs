@@ -27,7 +27,7 @@ namespace NorlaLia
         /// </summary>
         public List<ContactItem> GetRoots()
         {
-            tabledata = (personalDataSet.contactsDataTable)GetTransaction();
+            tabledata = (personalDataSet.contactsDataTable)GetContacts();
 
             List<ContactItem> lst = new List<ContactItem>(1000);
 
@@ -171,7 +171,7 @@ namespace NorlaLia
         /// <summary>
         /// Queries the database again on every call.
         /// </summary>
-        public System.Data.DataTable GetTransaction()
+        public System.Data.DataTable GetContacts()
         {
             personalDataSetTableAdapters.contactsTableAdapter adapter = new NorlaLia.personalDataSetTableAdapters.contactsTableAdapter();
             return adapter.GetContacts(this.userid);

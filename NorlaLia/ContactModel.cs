@@ -11,11 +11,11 @@ namespace NorlaLia
 	/// </summary>
 	public class ContactModel : BaseTreeModel
 	{
-		ContactInterface _groupinterface;
+		ContactInterface _contactInterface;
 
-		public ContactModel(ContactInterface groupinterface)
+		public ContactModel(ContactInterface contactInterface)
 		{
-			_groupinterface = groupinterface;
+			_contactInterface = contactInterface;
 		}
 
 		/// <summary>
@@ -44,7 +44,7 @@ namespace NorlaLia
 			if (treePath.IsEmpty())
 			{
 				// A null list from the interface yields no nodes instead of throwing.
-				List<ContactItem> items = _groupinterface.GetRoots();
+				List<ContactItem> items = _contactInterface.GetRoots();
 				if (items != null)
 				{
 					foreach (ContactItem item in items)
@@ -55,11 +55,11 @@ namespace NorlaLia
 			{
 
 				ContactItem item = treePath.LastNode as ContactItem;
-				List<ContactItem> itemchildren = _groupinterface.GetChildren(item);
+				List<ContactItem> itemchildren = _contactInterface.GetChildren(item);
 				if (itemchildren != null)
 				{
-					foreach (ContactItem itemarticleearning in itemchildren)
-						yield return itemarticleearning;
+					foreach (ContactItem child in itemchildren)
+						yield return child;
 				}
 			}
 		}

@@ -7,18 +7,18 @@ namespace NorlaLia
 	/// <summary>Flat tree model over ReminderInterface.</summary>
 	public class ReminderModel : BaseTreeModel
 	{
-		ReminderInterface _groupinterface;
+		ReminderInterface _reminderInterface;
 
-		public ReminderModel(ReminderInterface groupinterface)
+		public ReminderModel(ReminderInterface reminderInterface)
 		{
-			_groupinterface = groupinterface;
+			_reminderInterface = reminderInterface;
 		}
 
 		public override IEnumerable GetChildren(TreePath treePath)
 		{
 			if (!treePath.IsEmpty())
 				yield break;
-			List<ReminderItem> items = _groupinterface.GetRoots();
+			List<ReminderItem> items = _reminderInterface.GetRoots();
 			if (items != null)
 				foreach (ReminderItem item in items)
 					yield return item;

@@ -20,13 +20,13 @@ namespace NorlaLia
 			Type = 5
 		}
 
-		TransactionInterface _groupinterface;
+		TransactionInterface _transactionInterface;
 		Sorting _sorting;
 		bool _descending;
 
-		public TransactionModel(TransactionInterface groupinterface)
+		public TransactionModel(TransactionInterface transactionInterface)
 		{
-			_groupinterface = groupinterface;
+			_transactionInterface = transactionInterface;
 		}
 
 		public Sorting CurrentSorting
@@ -62,7 +62,7 @@ namespace NorlaLia
 		{
 			if (!treePath.IsEmpty())
 				yield break;
-			List<TransactionItem> items = _groupinterface.GetRoots();
+			List<TransactionItem> items = _transactionInterface.GetRoots();
 			if (items == null)
 				yield break;
 			// Index as the last key keeps equal items in the query's order.

@@ -136,7 +136,7 @@ namespace NorlaLia
             }
             // Id 0 maps to index -1, so an empty bank or branch id selects nothing. Hashtable.Add
             // throws if a loaded row already uses id 0.
-            htBranches.Add((int)0, (int)-1);
+            htBranches.Add(0, -1);
         }
 
         private void LoadBranch(int bankid)
@@ -150,7 +150,7 @@ namespace NorlaLia
                 cbBranch.Items.Add(branch_dataTable[c].branchname);
                 htBranches.Add(branch_dataTable[c].branchid, c);
             }
-            htBranches.Add((int)0, (int)-1);
+            htBranches.Add(0, -1);
         }
 
         private void LoadBank()
@@ -164,7 +164,7 @@ namespace NorlaLia
                 cbBank.Items.Add(bank_dataTable[c].bankname);
                 htBanks.Add(bank_dataTable[c].bankid, c);
             }
-            htBanks.Add((int)0, (int)-1);
+            htBanks.Add(0, -1);
         }
 
         private void LoadCategory()
@@ -179,7 +179,7 @@ namespace NorlaLia
                 htACCategories.Add(cat_dataTable[c].categoryid, c);
                 htACTypes.Add(cat_dataTable[c].categoryid, cat_dataTable[c].type);
             }
-            htACCategories.Add((int)0, (int)-1);
+            htACCategories.Add(0, -1);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -189,18 +189,18 @@ namespace NorlaLia
 
         private void btnBrowseBank_Click(object sender, EventArgs e)
         {
-            int cbindex = 0;
+            int bankid = 0;
             if (cbBank.Items.Count > 0 && cbBank.SelectedIndex > -1)
             {
-                cbindex = bank_dataTable[cbBank.SelectedIndex].bankid;
+                bankid = bank_dataTable[cbBank.SelectedIndex].bankid;
             }
 
-            using (frmBank frm = new frmBank(cbindex))
+            using (frmBank frm = new frmBank(bankid))
             {
                 frm.ShowDialog();
                 // Reload only when the dialog returns a positive id that differs from the one
                 // passed in. 0 means no bank was selected.
-                if (frm.BankID > 0 && frm.BankID != cbindex)
+                if (frm.BankID > 0 && frm.BankID != bankid)
                 {
                     LoadBank();
                     cbBank.SelectedIndex = (int)htBanks[frm.BankID];
@@ -210,12 +210,12 @@ namespace NorlaLia
 
         private void btnBrowseBranch_Click(object sender, EventArgs e)
         {
-            int cbindex = 0;
+            int branchid = 0;
             frmBranch frm;
             if (cbBranch.Items.Count > 0 && cbBranch.SelectedIndex > -1)
             {
-                cbindex = branch_dataTable[cbBranch.SelectedIndex].branchid;
-                frm = new frmBranch(cbindex);
+                branchid = branch_dataTable[cbBranch.SelectedIndex].branchid;
+                frm = new frmBranch(branchid);
             }
             else
             {
@@ -261,8 +261,8 @@ namespace NorlaLia
             int bankID = 0;
             int branchID = 0;
             // A category must be selected; an index of -1 would throw here.
-            int accID = cat_dataTable[cbCategory.SelectedIndex].categoryid;
-            int accType = (int)htACTypes[accID];
+            int categoryID = cat_dataTable[cbCategory.SelectedIndex].categoryid;
+            int accType = (int)htACTypes[categoryID];
 
             // Only type 0 needs both a bank and a branch. Other types save with bank and branch
             // ids of 0.
@@ -286,7 +286,7 @@ namespace NorlaLia
             // the screen stays open.
             if (accountID != 0)
             {
-                if (UpdateAccountInformation(accID, bankID, branchID))
+                if (UpdateAccountInformation(categoryID, bankID, branchID))
                 {	// Update the record
                     return true;
                 }
@@ -336,7 +336,7 @@ namespace NorlaLia
                 int transaction_id = tadapter.GetLastInsertId(observer.UserID).Value;
 
                 splitsTableAdapter sadapter = new splitsTableAdapter();
-                sadapter.InsertQuery(-1, updateBalance, "", transaction_id);
+                sadapter.InsertQuery(UCTransaction.DEFAULTVALUE, updateBalance, "", transaction_id);
             }
 
             // Zero rows means no account matched accountID, and the caller reports a failed

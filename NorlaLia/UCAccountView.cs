@@ -41,10 +41,10 @@ namespace NorlaLia
 
 		    // Balances are coloured per row as they are drawn. The tree must already hold
 		    // AccountItem tags by then, because the handler casts the tag.
-		    this.na_balance.DrawText += this.total_DrawText;
+		    this.na_balance.DrawText += this.na_balance_DrawText;
 		}
 
-		private void total_DrawText(object sender, HS.Controls.Tree.Base.TreeViewAdvEventArgs e)
+		private void na_balance_DrawText(object sender, HS.Controls.Tree.Base.TreeViewAdvEventArgs e)
 		{
 			var nt = (NodeTextBox) sender;
 			nt.TextColor = Color.Lime;
@@ -72,16 +72,16 @@ namespace NorlaLia
 		/// </summary>
 		private void EditViewAccount(AccountItem ai)
 		{
-			var aa = new NorlaLia.personalDataSetTableAdapters.accountsTableAdapter();
-			var aad = aa.GetDataByAccountID(ai.Id);
-			if (aad != null)
+			var accountsAdapter = new NorlaLia.personalDataSetTableAdapters.accountsTableAdapter();
+			var accounts = accountsAdapter.GetDataByAccountID(ai.Id);
+			if (accounts != null)
 			{
-				var cid = aad[0].categoryid;
-				var ac = new NorlaLia.personalDataSetTableAdapters.accountcategoriesTableAdapter();
-				var cad = ac.GetDataByCategoryID(cid);
-				if (cad != null)
+				var categoryid = accounts[0].categoryid;
+				var categoriesAdapter = new NorlaLia.personalDataSetTableAdapters.accountcategoriesTableAdapter();
+				var categories = categoriesAdapter.GetDataByCategoryID(categoryid);
+				if (categories != null)
 				{
-					var type = cad[0].type;
+					var type = categories[0].type;
 					if (type != 4)
 						this.observer.NotifyEnter(new UCAccountEdit(ai.Id));
 					else

@@ -11,11 +11,11 @@ namespace NorlaLia
     public class UCBranchSelect : UserControl
     {
         private System.ComponentModel.IContainer components = null;
-        private Label richtbAddress;
+        private Label lblBranchAddress;
         private LinkLabel linkLabelEmail;
         private Label lblBranchFax;
         private Label lblBranchTel;
-        private Label lblBrachCity;
+        private Label lblBranchCity;
         private Label lblEmail;
         private Label lblFax;
         private Label lblTel;
@@ -56,11 +56,11 @@ namespace NorlaLia
 
         private void InitializeComponent()
         {
-            this.richtbAddress = new Label();
+            this.lblBranchAddress = new Label();
             this.linkLabelEmail = new LinkLabel();
             this.lblBranchFax = new Label();
             this.lblBranchTel = new Label();
-            this.lblBrachCity = new Label();
+            this.lblBranchCity = new Label();
             this.lblEmail = new Label();
             this.lblFax = new Label();
             this.lblTel = new Label();
@@ -90,13 +90,13 @@ namespace NorlaLia
             this.pnlListBox.SuspendLayout();
             this.SuspendLayout();
             // 
-            // richtbAddress
+            // lblBranchAddress
             // 
-            this.richtbAddress.Dock = DockStyle.Fill;
-            this.richtbAddress.Location = new Point(78, 25);
-            this.richtbAddress.Name = "richtbAddress";
-            this.richtbAddress.Size = new Size(112, 60);
-            this.richtbAddress.TabIndex = 12;
+            this.lblBranchAddress.Dock = DockStyle.Fill;
+            this.lblBranchAddress.Location = new Point(78, 25);
+            this.lblBranchAddress.Name = "lblBranchAddress";
+            this.lblBranchAddress.Size = new Size(112, 60);
+            this.lblBranchAddress.TabIndex = 12;
             // 
             // linkLabelEmail
             // 
@@ -128,14 +128,14 @@ namespace NorlaLia
             this.lblBranchTel.TabIndex = 9;
             this.lblBranchTel.Text = "label5";
             // 
-            // lblBrachCity
+            // lblBranchCity
             // 
-            this.lblBrachCity.Anchor = AnchorStyles.Left;
-            this.lblBrachCity.Location = new Point(78, 91);
-            this.lblBrachCity.Name = "lblBrachCity";
-            this.lblBrachCity.Size = new Size(35, 13);
-            this.lblBrachCity.TabIndex = 8;
-            this.lblBrachCity.Text = "label4";
+            this.lblBranchCity.Anchor = AnchorStyles.Left;
+            this.lblBranchCity.Location = new Point(78, 91);
+            this.lblBranchCity.Name = "lblBranchCity";
+            this.lblBranchCity.Size = new Size(35, 13);
+            this.lblBranchCity.TabIndex = 8;
+            this.lblBranchCity.Text = "label4";
             // 
             // lblEmail
             // 
@@ -203,7 +203,7 @@ namespace NorlaLia
             this.lbBranch.Size = new Size(123, 186);
             this.lbBranch.TabIndex = 0;
             this.lbBranch.MouseDoubleClick += new MouseEventHandler(this.lbBranch_MouseDoubleClick);
-            this.lbBranch.SelectedIndexChanged += new EventHandler(this.listBox1_SelectedIndexChanged);
+            this.lbBranch.SelectedIndexChanged += new EventHandler(this.lbBranch_SelectedIndexChanged);
             // 
             // pnlButtons
             // 
@@ -328,14 +328,14 @@ namespace NorlaLia
             this.tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 75F));
             this.tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
             this.tableLayoutPanel2.Controls.Add(this.linkLabelEmail, 1, 5);
-            this.tableLayoutPanel2.Controls.Add(this.richtbAddress, 1, 1);
+            this.tableLayoutPanel2.Controls.Add(this.lblBranchAddress, 1, 1);
             this.tableLayoutPanel2.Controls.Add(this.lblEmail, 0, 5);
             this.tableLayoutPanel2.Controls.Add(this.lblBranchFax, 1, 4);
             this.tableLayoutPanel2.Controls.Add(this.lblBranch, 0, 0);
             this.tableLayoutPanel2.Controls.Add(this.lblBranchTel, 1, 3);
             this.tableLayoutPanel2.Controls.Add(this.lblFax, 0, 4);
             this.tableLayoutPanel2.Controls.Add(this.lblAddress, 0, 1);
-            this.tableLayoutPanel2.Controls.Add(this.lblBrachCity, 1, 2);
+            this.tableLayoutPanel2.Controls.Add(this.lblBranchCity, 1, 2);
             this.tableLayoutPanel2.Controls.Add(this.lblCity, 0, 2);
             this.tableLayoutPanel2.Controls.Add(this.lblTel, 0, 3);
             this.tableLayoutPanel2.Dock = DockStyle.Fill;
@@ -474,14 +474,14 @@ namespace NorlaLia
             // Columns are read by name and turned into text with ToString, so a DBNull value shows
             // as an empty label.
             lblBranch.Text = dataTable[rowIndex]["branchname"].ToString();
-            richtbAddress.Text = dataTable[rowIndex]["address"].ToString();
-            lblBrachCity.Text = dataTable[rowIndex]["city"].ToString();
+            lblBranchAddress.Text = dataTable[rowIndex]["address"].ToString();
+            lblBranchCity.Text = dataTable[rowIndex]["city"].ToString();
             lblBranchTel.Text = dataTable[rowIndex]["telephone"].ToString();
             lblBranchFax.Text = dataTable[rowIndex]["fax"].ToString();
             linkLabelEmail.Text = dataTable[rowIndex]["email"].ToString();
         }
 
-        private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void lbBranch_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Clearing the list raises this with no selection (-1), which has no row to show.
             if (lbBranch.SelectedIndex > -1)
@@ -513,10 +513,8 @@ namespace NorlaLia
             {
                 // The selected list index is used as the row index, which holds because items were
                 // added in row order.
-                int branchID = Convert.ToInt32(dataTable[lbBranch.SelectedIndex]["branchid"]);
-                newAccount.BranchID = branchID;
-                UCAccountCreate create = new UCAccountCreate(newAccount);
-                observer.NotifyEnter(create); 
+                newAccount.BranchID = Convert.ToInt32(dataTable[lbBranch.SelectedIndex]["branchid"]);
+                observer.NotifyEnter(new UCAccountCreate(newAccount));
             }
             catch (InvalidCastException ice)
             {
@@ -527,8 +525,7 @@ namespace NorlaLia
         private void btnCancel_Click(object sender, EventArgs e)
         {
             // Leaves the wizard for the account view without storing a branch.
-            UCAccountView view = new UCAccountView();
-            observer.NotifyEnter(view); 
+            observer.NotifyEnter(new UCAccountView());
         }
 
         private void btnNew_Click(object sender, EventArgs e)
@@ -558,10 +555,8 @@ namespace NorlaLia
             }
             try
             {
-                int branchID = Convert.ToInt32(dataTable[lbBranch.SelectedIndex]["branchid"]);
-                newAccount.BranchID = branchID;
-                UCAccountCreate create = new UCAccountCreate(newAccount);
-                observer.NotifyEnter(create);
+                newAccount.BranchID = Convert.ToInt32(dataTable[lbBranch.SelectedIndex]["branchid"]);
+                observer.NotifyEnter(new UCAccountCreate(newAccount));
             }
             catch (InvalidCastException ice)
             {

@@ -54,7 +54,7 @@ namespace NorlaLia
             this.Edit.Name = "Edit";
             this.Edit.Size = new System.Drawing.Size(142, 22);
             this.Edit.Text = "Edit";
-            this.Edit.Click += new System.EventHandler(this.editToolStripMenuItem1_Click);
+            this.Edit.Click += new System.EventHandler(this.Edit_Click);
             // 
             // Delete
             // 
@@ -68,7 +68,7 @@ namespace NorlaLia
             this.ViewDetails.Name = "ViewDetails";
             this.ViewDetails.Size = new System.Drawing.Size(142, 22);
             this.ViewDetails.Text = "View Details";
-            this.ViewDetails.Click += new System.EventHandler(this.editToolStripMenuItem1_Click);
+            this.ViewDetails.Click += new System.EventHandler(this.Edit_Click);
             // 
             // panel1
             // 

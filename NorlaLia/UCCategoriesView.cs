@@ -90,7 +90,7 @@ namespace NorlaLia
         /// Both the Edit and View Details menu items are wired to this handler, so both open the
         /// same editor.
         /// </summary>
-        private void editToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void Edit_Click(object sender, EventArgs e)
         {
             if (this.contextMenuStrip1.Tag != null)
             {

@@ -187,12 +187,12 @@ namespace NorlaLia
             // designer's Short format.
             if (observer.usersettings != null)
             {
-                string yy = " " +
+                string currencySuffix = " " +
                     observer.usersettings.Currency;
                 string format = observer.usersettings.DateTimeFormat;
 
-                this.lblAvailLimit.Text += yy;
-                lblLimit.Text += yy;
+                this.lblAvailLimit.Text += currencySuffix;
+                lblLimit.Text += currencySuffix;
 
                 this.dtpPaymentDue.Format = DateTimePickerFormat.Custom;
                 this.dtpStatement.Format = DateTimePickerFormat.Custom;
@@ -208,12 +208,12 @@ namespace NorlaLia
             // These are the defaults for a new card. If today is 10 March, the card is valid until
             // 10 March two years on, the statement date is 10 April and payment is due on 24
             // April, 45 days later. The editing path overwrites them in LoadCardDetails.
-            DateTime dattime = DateTime.Now;
-            dtpValidFrom.Value = dattime.Date;
-            dtpValidUntil.Value = dattime.AddYears(2);
+            DateTime now = DateTime.Now;
+            dtpValidFrom.Value = now.Date;
+            dtpValidUntil.Value = now.AddYears(2);
 
-            dtpStatement.Value = dattime.AddMonths(1);
-            dtpPaymentDue.Value = dattime.AddDays(45);
+            dtpStatement.Value = now.AddMonths(1);
+            dtpPaymentDue.Value = now.AddDays(45);
         }
 
         private void GetAccountType()

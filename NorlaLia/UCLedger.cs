@@ -247,7 +247,7 @@ namespace NorlaLia
 			this.btnSaveAs.TabIndex = 5;
 			this.btnSaveAs.UseVisualStyleBackColor = true;
 			this.btnSaveAs.Visible = false;
-			this.btnSaveAs.Click += new EventHandler(this.button1_Click);
+			this.btnSaveAs.Click += new EventHandler(this.btnSaveAs_Click);
 			// 
 			// dtpEnd
 			// 
@@ -599,7 +599,7 @@ namespace NorlaLia
 							footer += "<td class=\"amount\">";
 						footer += dataGridView1.Rows[i].Cells[k].Value.ToString() + "</td>";
 					}
-					string trgrid = "<th width=\"150px\">Date</th>\r\n" +
+					string headerCells = "<th width=\"150px\">Date</th>\r\n" +
                                 "                                <th width=\"180px\" >Payee</th>\r\n" +
                                 "                                <th width=\"130px\" >Category</th>\r\n" +
                                 "                                <th width=\"130px\" >Withdrawal</th>\r\n" +
@@ -610,7 +610,7 @@ namespace NorlaLia
 					// text, in the user's custom format.
 					string start = dtpStart.Text;
 					string end = dtpEnd.Text;
-					string html = HelperClasses.Observer.GetHtml(title, start, end, trgrid, body.ToString(), footer);
+					string html = HelperClasses.Observer.GetHtml(title, start, end, headerCells, body.ToString(), footer);
 					
 					sw.Write(html);
 
@@ -623,7 +623,7 @@ namespace NorlaLia
 			}
 		}
 
-		private void button1_Click(object sender, EventArgs e)
+		private void btnSaveAs_Click(object sender, EventArgs e)
 		{
 			SaveAsHTML();
 		}
