@@ -35,7 +35,7 @@ namespace NorlaLia
         #endregion
 
         #region Properties
-        public int FrequenceyID
+        public int FrequencyID
         {
             get
             {

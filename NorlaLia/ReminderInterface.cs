@@ -36,7 +36,7 @@ namespace NorlaLia
             _transactiontable = GetTransaction();
             personalDataSet.RemindersDataTable table = (personalDataSet.RemindersDataTable) _transactiontable;
             
-            List<ReminderItem> reports = new List<ReminderItem>(50);
+            List<ReminderItem> reminders = new List<ReminderItem>(50);
 
             ReminderItem item;
 
@@ -44,10 +44,10 @@ namespace NorlaLia
             {
                 item = new ReminderItem(row);
                 FillUp(item);
-                reports.Add(item);
+                reminders.Add(item);
             }
 
-            return reports;
+            return reminders;
         }
 
         public List<ReminderItem> GetChildren(ReminderItem parent)

@@ -60,9 +60,8 @@ namespace NorlaLia
 				using (MD5CryptoServiceProvider hashProvider=new MD5CryptoServiceProvider())
 				{
 				byte[] byteHash, byteBuff;
-				string strTempKey = strKey;
 				
-				byteHash = hashProvider.ComputeHash(ASCIIEncoding.ASCII.GetBytes(strTempKey));
+				byteHash = hashProvider.ComputeHash(ASCIIEncoding.ASCII.GetBytes(strKey));
 				cryptoProvider.Key = byteHash;
 				cryptoProvider.Mode = CipherMode.ECB; //CBC, CFB
 				byteBuff=Encoding.UTF8.GetBytes(strToEncrypt);				
@@ -94,9 +93,8 @@ namespace NorlaLia
 				using (MD5CryptoServiceProvider hashProvider=new MD5CryptoServiceProvider())
 				{
 				byte[] byteHash, byteBuff;
-				string strTempKey = strKey;
 				
-				byteHash = hashProvider.ComputeHash(ASCIIEncoding.ASCII.GetBytes(strTempKey));
+				byteHash = hashProvider.ComputeHash(ASCIIEncoding.ASCII.GetBytes(strKey));
 				cryptoProvider.Key = byteHash;
 				cryptoProvider.Mode = CipherMode.ECB;
 				byteBuff = Convert.FromBase64String(strEncrypted);

@@ -49,7 +49,7 @@ namespace NorlaLia
 			observer = HelperClasses.Observer.GetInstance();
 			observer.Title = "New Budget";
 			lines = new List<BudgetObject>();
-			frequencies = (personalDataSet.frequencyDataTable)(new frequencyTableAdapter().GetData());
+			frequencies = new frequencyTableAdapter().GetData();
 			foreach (personalDataSet.frequencyRow row in frequencies)
 			{
 				cbFrequency.Items.Add(row.frequencyname);
@@ -275,7 +275,7 @@ namespace NorlaLia
 		private void cbType_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			cbCategory.Items.Clear();
-			categories = (personalDataSet.categoriesDataTable)(new categoriesTableAdapter().GetDataByUserID(observer.UserID, LineType()));
+			categories = new categoriesTableAdapter().GetDataByUserID(observer.UserID, LineType());
 			Dictionary<int, string> names = new Dictionary<int, string>();
 			for (int i = 0; i < categories.Rows.Count; i++)
 			{
@@ -344,7 +344,7 @@ namespace NorlaLia
 			budgetdataTableAdapter taBudgetData = new budgetdataTableAdapter();
 			foreach (BudgetObject line in lines)
 			{
-				taBudgetData.Insert(budgetid, line.CategoryID, line.Amount, line.FrequenceyID, line.Type);
+				taBudgetData.Insert(budgetid, line.CategoryID, line.Amount, line.FrequencyID, line.Type);
 			}
 			return budgetid;
 		}

@@ -5,7 +5,7 @@ namespace NorlaLia
     public class UserSettings   
     {
         private int userid;
-        private string datatimeformat;
+        private string datetimeformat;
         private string currency;
         private string country;
         private string profession;
@@ -25,7 +25,7 @@ namespace NorlaLia
             userid = 0;
             // In .NET this pattern puts day first, then month, then a four-digit year; each "/" is
             // replaced by the current culture's date separator.
-            datatimeformat = "dd/MM/yyyy";
+            datetimeformat = "dd/MM/yyyy";
             currency = "BDT";
             country = "Bangladesh";
             reminderdays = 7;
@@ -41,7 +41,7 @@ namespace NorlaLia
         public string Email { get { return email; } set { email = value; } }
         public string Telephone { get { return telephone; } set { telephone = value; } }
         public int UserID { get { return userid; } set { userid = value; } }
-        public string DateTimeFormat { get { return datatimeformat; } set { datatimeformat = value; } }
+        public string DateTimeFormat { get { return datetimeformat; } set { datetimeformat = value; } }
         public string Currency { get { return currency; } set { currency = value; } }
         public string Profession { get { return profession; } set { profession = value; } }
         /// <summary>

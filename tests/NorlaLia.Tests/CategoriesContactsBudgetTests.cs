@@ -154,7 +154,7 @@ namespace NorlaLia.Tests
 
         static void Spend(int userid, int account, string category, decimal amount, DateTime date)
         {
-            personalDataSet.categoriesDataTable categories = (personalDataSet.categoriesDataTable)new categoriesTableAdapter().GetDataByUserID(userid, "e");
+            personalDataSet.categoriesDataTable categories = new categoriesTableAdapter().GetDataByUserID(userid, "e");
             int catid = categories.Rows.Cast<personalDataSet.categoriesRow>().Single(c => c.categoryname == category).categoryid;
             transactionsTableAdapter transactions = new transactionsTableAdapter();
             transactions.InsertQuery(userid, 1, account, -1, amount, "", "", false, 0, false, false, false, date, 0, 0, 0);
