@@ -986,16 +986,16 @@ namespace NorlaLia
         /// Fills the filter tables from the database for the given filter kind. Hashtable.Add
         /// throws if an id is already present as a key.
         /// </summary>
-        private void LoadHashTables(FilterType ft, int filterid)
+        private void LoadHashTables(FilterType filterType, int filterid)
         {
-            var ctaTableAdapter = new categoriesTableAdapter();
-            var actaTableAdapter = new accountsTableAdapter();
+            var categoriesAdapter = new categoriesTableAdapter();
+            var accountsAdapter = new accountsTableAdapter();
 
-            switch (ft)
+            switch (filterType)
             {
                 case FilterType.Category:
                     {
-                        personalDataSet.categoriesDataTable dtCategory = ctaTableAdapter.GetAllCategories(userid);
+                        personalDataSet.categoriesDataTable dtCategory = categoriesAdapter.GetAllCategories(userid);
                         for (int i = 0; i < dtCategory.Rows.Count; i++)
                             if (dtCategory[i].categoryid != filterid && dtCategory[i].parentid != filterid)
                                 htCategory.Add(dtCategory[i].categoryid, true);
@@ -1003,7 +1003,7 @@ namespace NorlaLia
                     }
                 case FilterType.Account:
                     {
-                        personalDataSet.accountsDataTable dtAccount = actaTableAdapter.GetAccountsByUserID(userid);
+                        personalDataSet.accountsDataTable dtAccount = accountsAdapter.GetAccountsByUserID(userid);
                         // Every account id except filterid is added.
                         for (int i = 0; i < dtAccount.Rows.Count; i++)
                             if (dtAccount[i].accountid != filterid)
@@ -1013,7 +1013,7 @@ namespace NorlaLia
 
                 case FilterType.Payee:
                     {
-                        personalDataSet.accountsDataTable dtAccount = actaTableAdapter.GetContactAccounts(userid);
+                        personalDataSet.accountsDataTable dtAccount = accountsAdapter.GetContactAccounts(userid);
                         for (int i = 0; i < dtAccount.Rows.Count; i++)
                             if (dtAccount[i].accountid != filterid)
                                 htPayee.Add(dtAccount[i].accountid, true);
@@ -1241,10 +1241,10 @@ namespace NorlaLia
             if (tvaReminder.SelectedNode.Tag != null)
             {
                 var tmp = (ReminderItem) tvaReminder.SelectedNode.Tag;
-                var TableAdapter = new remindersTableAdapter();
+                var remindersAdapter = new remindersTableAdapter();
                 if (MessageBox.Show("Are you sure to delete the reminder item?", "Deleting reminder item",
                                     MessageBoxButtons.YesNo) == DialogResult.Yes)
-                    if (TableAdapter.MarkAsDeletedByTransactionID(true, tmp.Id) > 0)
+                    if (remindersAdapter.MarkAsDeletedByTransactionID(true, tmp.Id) > 0)
                     {
                         MessageBox.Show("The selected reminder has been removed sucessfully");
                         ShowReminder();
